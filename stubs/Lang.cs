@@ -65,8 +65,13 @@ namespace Java.Lang {
 				.FirstOrDefault (t => t != null && type.IsAssignableFrom (t)) ?? type;
 			if (target.IsInterface || target.IsAbstract)
 				target = Invoker (target);
-			return (IJavaObject) Activator.CreateInstance (target, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
-				null, new object [] { handle, transfer }, null)!;
+			try {
+				return (IJavaObject) Activator.CreateInstance (target, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
+					null, new object [] { handle, transfer }, null)!;
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException!);
+				throw;
+			}
 		}
 
 		static Type Invoker (Type type)
