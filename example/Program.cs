@@ -3,6 +3,9 @@
 // JavaHost.Deliver.
 using System;
 using System.Runtime.CompilerServices;
+using System.Text;
+using Android.Gms.Common.Apis;
+using Android.Gms.Wearable;
 using Android.Runtime;
 
 static class Program {
@@ -28,6 +31,7 @@ static class Program {
 	static void Main ()
 	{
 		Work ();
+		Wearable ();
 		ResourceTable ();
 	}
 
@@ -57,6 +61,149 @@ static class Program {
 		scheduler.ScheduleWithDelay (3000, second);
 		scheduler.Cancel (first);
 		Print ("13 RunnableScheduler");
+	}
+
+	// 003: the app's listeners and the service that Android starts; each prints what reached .NET.
+	static void Reached (string what) => JavaHost.Log.Add (".NET " + what);
+
+	sealed class ChannelListener : Java.Lang.Object, IChannelApiChannelListener {
+		public void OnChannelOpened (IChannel channel) => Reached ($"OnChannelOpened {channel.NodeId} {channel.Path}");
+		public void OnChannelClosed (IChannel channel, int closeReason, int appSpecificErrorCode) => Reached ($"OnChannelClosed {channel.Path} {closeReason} {appSpecificErrorCode}");
+		public void OnInputClosed (IChannel channel, int closeReason, int appSpecificErrorCode) { }
+		public void OnOutputClosed (IChannel channel, int closeReason, int appSpecificErrorCode) { }
+	}
+
+	sealed class Callback : ChannelClient.ChannelCallback {
+		public Callback (IntPtr handle) : base (handle, JniHandleOwnership.DoNotTransfer) { }
+		public override void OnChannelOpened (ChannelClient.IChannel channel) => Reached ($"ChannelCallback.OnChannelOpened {channel.NodeId} {channel.Path}");
+	}
+
+	sealed class DataListener : Java.Lang.Object, IDataApiDataListener {
+		public void OnDataChanged (DataEventBuffer? buffer) => Reached ($"OnDataChanged {buffer}");
+	}
+
+	sealed class CapabilityListener : Java.Lang.Object, ICapabilityApiCapabilityListener {
+		public void OnCapabilityChanged (ICapabilityInfo? info) => Reached ($"OnCapabilityChanged {info}");
+	}
+
+	sealed class MessageListener : Java.Lang.Object, IMessageApiMessageListener {
+		public void OnMessageReceived (IMessageEvent? e) => Reached ($"OnMessageReceived {e!.Path} from {e.SourceNodeId}: {Encoding.UTF8.GetString (e.GetData ()!)}");
+	}
+
+	// An app's service, which Android creates over its Java object.
+	sealed class ListenerService : WearableListenerService {
+		public ListenerService (IntPtr handle) : base (handle, JniHandleOwnership.DoNotTransfer) { }
+		public override void OnMessageReceived (IMessageEvent? e) => Reached ($"Service.OnMessageReceived {e!.Path} #{e.RequestId} from {e.SourceNodeId}");
+		public override void OnDataChanged (DataEventBuffer? events) => Reached ($"Service.OnDataChanged {events}");
+		public override void OnCapabilityChanged (ICapabilityInfo? info) => Reached ($"Service.OnCapabilityChanged {info}");
+		public override void OnChannelOpened (ChannelClient.IChannel? channel) => Reached ($"Service.OnChannelOpened {channel!.NodeId} {channel.Path}");
+		public override void OnChannelClosed (ChannelClient.IChannel? channel, int closeReason, int appSpecificErrorCode) => Reached ($"Service.OnChannelClosed {channel!.Path} {closeReason} {appSpecificErrorCode}");
+		public override void OnPeerConnected (INode? peer) => Reached ($"Service.OnPeerConnected {peer!.Id} {peer.DisplayName} nearby={peer.IsNearby}");
+	}
+
+	static IntPtr NewJava (string className, params (string Key, object Value) [] values)
+	{
+		var handle = NewJava (className);
+		foreach (var (key, value) in values)
+			JavaHost.Get (handle).Values [key] = value is string or byte [] ? JavaHost.ToJava (value) : value;
+		return handle;
+	}
+
+	// Java calls each listener that a Java object holds.
+	static void DeliverToListeners (IntPtr holder, string key, string method, string signature, params object [] args)
+	{
+		foreach (var listener in JavaHost.ListenersOf (holder, key))
+			JavaHost.Deliver (listener, method, signature, args);
+	}
+
+	const string Wear = "com/google/android/gms/wearable/";
+
+	// 003: jobs 14 to 21.
+	static void Wearable ()
+	{
+		var client = Wrap<GoogleApiClient> (NewJava ("com/google/android/gms/common/api/GoogleApiClient"));
+		var channel = NewJava (Wear + "Channel", ("NodeId", "watch-1"), ("Path", "/backup"));
+		var file = Wrap<Android.Net.Uri> (NewJava ("android/net/Uri", "file:///data/backup.authpro"));
+
+		var channelApiHandle = NewJava (Wear + "ChannelApi");
+		var channelApi = Wrap<IChannelApi> (channelApiHandle);
+		var channelListener = new ChannelListener ();
+		channelApi.AddListener (client, channelListener);
+		channelApi.OpenChannel (client, "watch-1", "/backup");
+		DeliverToListeners (channelApiHandle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", channel);
+		channelApi.RemoveListener (client, channelListener);
+		DeliverToListeners (channelApiHandle, "Listener", "onChannelClosed", $"(L{Wear}Channel;II)V", channel, 0, 0);
+		Print ("14 ChannelApi");
+
+		var channelClient = Wrap<ChannelClient> (NewJava (Wear + "ChannelClient"));
+		var opened = channelClient.OpenChannelAsync ("watch-2", "/restore").Result;
+		JavaHost.Log.Add ($"opened channel: {opened.NodeId} {opened.Path}");
+		var callback = new Callback (NewJava (Wear + "ChannelClient$ChannelCallback"));
+		channelClient.RegisterChannelCallback (opened, callback);
+		DeliverToListeners (channelClient.Handle, "ChannelCallback", "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", opened);
+		JavaHost.Log.Add ($"input: {channelClient.GetInputStreamAsync (opened).Result}, output: {channelClient.GetOutputStreamAsync (opened).Result}");
+		channelClient.SendFileAsync (opened, file).Wait ();
+		channelClient.ReceiveFileAsync (opened, file, false).Wait ();
+		channelClient.CloseAsync (opened).Wait ();
+		channelClient.UnregisterChannelCallback (opened, callback);
+		Print ("15 ChannelClient");
+
+		var wrapped = Wrap<IChannel> (channel);
+		JavaHost.Log.Add ($"channel: {wrapped.NodeId} {wrapped.Path}");
+		wrapped.GetInputStream (client);
+		wrapped.GetOutputStream (client);
+		wrapped.SendFile (client, file);
+		wrapped.ReceiveFile (client, file, false);
+		wrapped.Close (client);
+		Print ("16 Channel");
+
+		var dataApiHandle = NewJava (Wear + "DataApi");
+		var dataApi = Wrap<IDataApi> (dataApiHandle);
+		var dataListener = new DataListener ();
+		dataApi.AddListener (client, dataListener);
+		var request = PutDataRequest.Create ("/accounts");
+		dataApi.PutDataItem (client, request);
+		dataApi.GetDataItems (client);
+		DeliverToListeners (dataApiHandle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", NewJava (Wear + "DataEventBuffer", "1 changed: /accounts"));
+		dataApi.DeleteDataItems (client, request.Uri);
+		dataApi.RemoveListener (client, dataListener);
+		Print ("17 DataApi");
+
+		var capabilityApiHandle = NewJava (Wear + "CapabilityApi");
+		var capabilityApi = Wrap<ICapabilityApi> (capabilityApiHandle);
+		var capabilityListener = new CapabilityListener ();
+		capabilityApi.AddCapabilityListener (client, capabilityListener, "otp_sync");
+		capabilityApi.GetCapability (client, "otp_sync", 1);
+		capabilityApi.GetAllCapabilities (client, 0);
+		DeliverToListeners (capabilityApiHandle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", NewJava (Wear + "CapabilityInfo", "otp_sync: watch-1"));
+		capabilityApi.RemoveCapabilityListener (client, capabilityListener, "otp_sync");
+		Print ("18 CapabilityApi");
+
+		var messageApiHandle = NewJava (Wear + "MessageApi");
+		var messageApi = Wrap<IMessageApi> (messageApiHandle);
+		var messageListener = new MessageListener ();
+		messageApi.AddListener (client, messageListener);
+		foreach (var node in new [] { NewJava (Wear + "Node", ("Id", "watch-1")), NewJava (Wear + "Node", ("Id", "phone-7")) })
+			messageApi.SendMessage (client, Wrap<INode> (node).Id, "/refresh", Encoding.UTF8.GetBytes ("all"));
+		var message = NewJava (Wear + "MessageEvent", ("Path", "/refresh"), ("SourceNodeId", "phone-7"), ("RequestId", 42), ("Data", Encoding.UTF8.GetBytes ("done")));
+		DeliverToListeners (messageApiHandle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
+		messageApi.RemoveListener (client, messageListener);
+		Print ("19 MessageApi");
+
+		request.SetData (Encoding.UTF8.GetBytes ("{\"accounts\":3}"))
+			.PutAsset ("icons", Wrap<Asset> (NewJava (Wear + "Asset", "icons.zip")))
+			.SetUrgent ();
+		JavaHost.Log.Add ($"urgent={request.IsUrgent}, has icons={request.HasAsset ("icons")}, icons={request.GetAsset ("icons")}, assets={string.Join (",", request.Assets!.Keys)}, data={Encoding.UTF8.GetString (request.GetData ())}");
+		Print ("20 PutDataRequest");
+
+		var service = new ListenerService (NewJava (Wear + "WearableListenerService"));
+		JavaHost.Deliver (service.Handle, "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
+		JavaHost.Deliver (service.Handle, "onDataChanged", $"(L{Wear}DataEventBuffer;)V", NewJava (Wear + "DataEventBuffer", "1 deleted: /accounts"));
+		JavaHost.Deliver (service.Handle, "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", NewJava (Wear + "CapabilityInfo", "otp_sync: none"));
+		JavaHost.Deliver (service.Handle, "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", opened);
+		JavaHost.Deliver (service.Handle, "onChannelClosed", $"(L{Wear}ChannelClient$Channel;II)V", opened, 1, 0);
+		JavaHost.Deliver (service.Handle, "onPeerConnected", $"(L{Wear}Node;)V", NewJava (Wear + "Node", ("Id", "watch-1"), ("DisplayName", "Kitchen watch"), ("Nearby", true)));
+		Print ("21 WearableListenerService");
 	}
 
 	// 004: job 22.

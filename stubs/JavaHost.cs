@@ -147,17 +147,21 @@ namespace Android.Runtime {
 			_ => value,
 		};
 
-		internal static List<char> Parameters (string signature, out string returns)
+		internal static List<char> Parameters (string signature, out string returns) =>
+			Types (signature, out returns).Select (t => t [0] == '[' ? 'L' : t [0]).ToList ();
+
+		static List<string> Types (string signature, out string returns)
 		{
-			var kinds = new List<char> ();
+			var types = new List<string> ();
 			int i = 1;
 			while (signature [i] != ')') {
-				kinds.Add (signature [i] == '[' ? 'L' : signature [i]);
+				int start = i;
 				while (signature [i] == '[') i++;
 				i = signature [i] == 'L' ? signature.IndexOf (';', i) + 1 : i + 1;
+				types.Add (signature.Substring (start, i - start));
 			}
 			returns = signature.Substring (i + 1);
-			return kinds;
+			return types;
 		}
 
 		internal static unsafe object? [] Arguments (string signature, JniArgumentValue* args)
@@ -178,6 +182,7 @@ namespace Android.Runtime {
 				return o.Data switch {
 					string s when o.ClassName == "java/lang/String" => $"\"{s}\"",
 					Array a => "[" + string.Join (", ", a.Cast<object> ()) + "]",
+					Dictionary<string, IntPtr> map => "{" + string.Join (", ", map.Select (e => e.Key + "=" + Describe (e.Value))) + "}",
 					null => $"{o.ClassName.Substring (o.ClassName.LastIndexOf ('/') + 1)}#{h - 0x1000:x}",
 					var data => $"{o.ClassName.Substring (o.ClassName.LastIndexOf ('/') + 1)}#{h - 0x1000:x}({data})",
 				};
@@ -188,15 +193,16 @@ namespace Android.Runtime {
 		static string Describe (IntPtr self, string name, object? [] args) =>
 			$"{(self == IntPtr.Zero ? "" : Describe (self) + ".")}{name}({string.Join (", ", args.Select (Describe))})";
 
-		// The one dispatcher of calls from .NET to the Java side: set stores, get/is/has reads back,
-		// listeners are kept, a static create... returns a new object holding its arguments, a
-		// builder's build returns a new object holding the builder's values, the rest is logged.
+		// The one dispatcher of calls from .NET to the Java side: set stores, put keeps a keyed value,
+		// get/is/has reads back, listeners and callbacks are kept, a static create... returns a new
+		// object holding its arguments, a builder's build returns a new object holding the builder's
+		// values, the rest is logged and returns a new object of its return type or the default.
 		public static object? Invoke (IntPtr self, string className, string name, string signature, object? [] args)
 		{
 			Parameters (signature, out var returns);
 			var o = self == IntPtr.Zero ? Get (Class (className)) : Get (self);
 			var line = Describe (self == IntPtr.Zero ? Class (className) : self, name, args);
-			object? result = Answer (o, self == IntPtr.Zero ? className : o.ClassName, name, returns, args);
+			object? result = Answer (o, self == IntPtr.Zero ? className : o.ClassName, name, signature, args);
 			if (returns != "V")
 				line += " -> " + Describe (result);
 			o.Calls.Add (line);
@@ -204,49 +210,81 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		static object? Answer (JavaInstance o, string className, string name, string returns, object? [] args)
+		static object? Answer (JavaInstance o, string className, string name, string signature, object? [] args)
 		{
+			var types = Types (signature, out var returns);
 			foreach (var c in new [] { className }.Concat (o.Supertypes))
 				if (Methods.TryGetValue (c + "." + name, out var method))
 					return method (o, args);
 			string? Property (string prefix) => name.Length > prefix.Length && name.StartsWith (prefix) && char.IsUpper (name [prefix.Length]) ? name.Substring (prefix.Length) : null;
-			string Key (string property, IEnumerable<object?> keys) => string.Join ("/", new object? [] { property }.Concat (keys));
+			string Key (string property, IEnumerable<object?> keys) => string.Join ("/", new object? [] { property }.Concat (keys.Select (KeyOf)));
+			object? Self () => returns == $"L{o.ClassName};" ? o.Handle : Result (returns);
+			// The listener or callback that a call hands over: its one argument, else the argument
+			// whose Java type is a listener or callback.
+			int held = args.Length == 1 ? 0 : types.FindIndex (t => t.EndsWith ("Listener;") || t.EndsWith ("Callback;"));
 
-			if (Property ("add") is string added && added.EndsWith ("Listener") && args.Length == 1) {
+			if ((Property ("add") ?? Property ("register")) is string added && (added.EndsWith ("Listener") || added.EndsWith ("Callback")) && held >= 0) {
 				if (!o.Listeners.TryGetValue (added, out var list))
 					o.Listeners [added] = list = new ();
-				list.Add ((IntPtr) args [0]!);
-				return Default (returns);
+				list.Add ((IntPtr) args [held]!);
+				return Result (returns);
 			}
-			if (Property ("remove") is string removed && removed.EndsWith ("Listener") && args.Length == 1) {
-				o.Listeners.GetValueOrDefault (removed)?.Remove ((IntPtr) args [0]!);
-				return Default (returns);
+			if ((Property ("remove") ?? Property ("unregister")) is string removed && (removed.EndsWith ("Listener") || removed.EndsWith ("Callback")) && held >= 0) {
+				o.Listeners.GetValueOrDefault (removed)?.Remove ((IntPtr) args [held]!);
+				return Result (returns);
 			}
 			if (Property ("clear") is string cleared && cleared.EndsWith ("Listeners")) {
 				o.Listeners.Remove (cleared.Substring (0, cleared.Length - 1));
-				return Default (returns);
+				return Result (returns);
 			}
-			if (Property ("set") is string set && args.Length > 0) {
-				o.Values [Key (set, args.Take (args.Length - 1))] = args [^1];
+			if (Property ("set") is string set) {
+				o.Values [Key (set, args.Take (args.Length - 1))] = args.Length > 0 ? args [^1] : true;
 				return returns.StartsWith ("L") ? o.Handle : Default (returns);
+			}
+			// put keeps a value under its key, and in the map of all such values.
+			if (Property ("put") is string put && args.Length == 2) {
+				o.Values [Key (put, args.Take (1))] = args [1];
+				Map (o, put + "s") [KeyOf (args [0])!.ToString ()!] = (IntPtr) args [1]!;
+				return Self ();
 			}
 			if (Property ("remove") is string gone) {
 				o.Values.Remove (Key (gone, args));
-				return Default (returns);
+				if (args.Length == 1 && o.Values.GetValueOrDefault (gone + "s") is IntPtr map)
+					((Dictionary<string, IntPtr>) Get (map).Data!).Remove (KeyOf (args [0])!.ToString ()!);
+				return Self ();
 			}
+			if (Property ("has") is string present && returns == "Z")
+				return o.Values.GetValueOrDefault (Key (present, args)) switch { null or false => false, IntPtr h => h != IntPtr.Zero, _ => true };
 			if ((Property ("get") ?? Property ("is") ?? Property ("has")) is string property) {
 				if (o.Values.TryGetValue (Key (property, args), out var value))
 					return value;
-				if (returns.StartsWith ("L") && returns != "Ljava/lang/String;" && returns != "Ljava/lang/CharSequence;")
-					return o.Values [Key (property, args)] = NewObject (returns.Substring (1, returns.Length - 2));
-				return Default (returns);
+				return Result (returns) is IntPtr made && made != IntPtr.Zero ? o.Values [Key (property, args)] = made : Default (returns);
 			}
 			if (o.ClassName == "java/lang/Class" && name.StartsWith ("create") && returns.StartsWith ("L"))
 				return Holding (NewObject (returns.Substring (1, returns.Length - 2)), args.Select ((a, i) => ("arg" + i, a)));
 			if (name == "build" && returns.StartsWith ("L"))
 				return Holding (NewObject (returns.Substring (1, returns.Length - 2)), o.Values.Select (v => (v.Key, v.Value)));
-			return Default (returns);
+			return Result (returns);
 		}
+
+		// A string argument is a key by its text.
+		static object? KeyOf (object? arg) =>
+			arg is IntPtr h && Find (h) is { ClassName: "java/lang/String", Data: string s } ? s : arg;
+
+		static Dictionary<string, IntPtr> Map (JavaInstance o, string name)
+		{
+			if (o.Values.GetValueOrDefault (name) is not IntPtr map || map == IntPtr.Zero) {
+				o.Values [name] = map = NewObject ("java/util/HashMap", "java/util/Map");
+				Get (map).Data = new Dictionary<string, IntPtr> ();
+			}
+			return (Dictionary<string, IntPtr>) Get (map).Data!;
+		}
+
+		// What a Java method without a rule returns: the default of a primitive, or a new object
+		// of the return type (no text, array or plain java.lang.Object is made up).
+		static object? Result (string returns) =>
+			returns.StartsWith ("L") && returns is not ("Ljava/lang/String;" or "Ljava/lang/CharSequence;" or "Ljava/lang/Object;")
+				? NewObject (returns.Substring (1, returns.Length - 2)) : Default (returns);
 
 		static IntPtr Holding (IntPtr handle, IEnumerable<(string, object?)> values)
 		{
@@ -281,7 +319,12 @@ namespace Android.Runtime {
 			Log.Add ("Java -> .NET: " + Describe (target, name, values));
 			var handler = Connector (peer.GetType (), name, signature)
 				?? throw new MissingMethodException ($"{peer.GetType ()} registers no {name}{signature}.");
-			return handler.DynamicInvoke (new object? [] { IntPtr.Zero, target }.Concat (values).ToArray ());
+			try {
+				return handler.DynamicInvoke (new object? [] { IntPtr.Zero, target }.Concat (values).ToArray ());
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException!);
+				throw;
+			}
 		}
 
 		/// <summary>The listeners that a Java object holds under a key ("OnFooListener"), added or set.</summary>

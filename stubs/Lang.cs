@@ -125,6 +125,13 @@ namespace Java.Lang {
 		public override string ToString () => IntValue ().ToString ();
 	}
 
+	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
+	public sealed class Boolean : Object {
+		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public bool BooleanValue () => (bool) JavaHost.Get (Handle).Data!;
+		public override string ToString () => BooleanValue () ? "true" : "false";
+	}
+
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject {
 		void Run ();
@@ -134,6 +141,19 @@ namespace Java.Lang {
 	internal sealed class IRunnableInvoker : Object, IRunnable {
 		public IRunnableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public void Run () => JavaHost.Invoke (Handle, "java/lang/Runnable", "run", "()V", System.Array.Empty<object?> ());
+	}
+}
+
+namespace Java.IO {
+
+	[Register ("java/io/InputStream", DoNotGenerateAcw = true)]
+	public class InputStream : Java.Lang.Object {
+		public InputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/io/OutputStream", DoNotGenerateAcw = true)]
+	public class OutputStream : Java.Lang.Object {
+		public OutputStream (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

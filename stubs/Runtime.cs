@@ -126,10 +126,14 @@ namespace Android.Runtime {
 
 		static object? Call (IntPtr handle, IntPtr methodId, JValue* args) => JavaHost.Call (handle, methodId, (JniArgumentValue*) args);
 
-		public static void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* args = null) => Call (handle, methodId, args);
-		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args = null) => (IntPtr) (Call (handle, methodId, args) ?? IntPtr.Zero);
-		public static int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args = null) => (int) Call (handle, methodId, args)!;
-		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args = null) => (bool) Call (handle, methodId, args)!;
+		public static void CallVoidMethod (IntPtr handle, IntPtr methodId, JValue* args) => Call (handle, methodId, args);
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId, JValue* args) => (IntPtr) (Call (handle, methodId, args) ?? IntPtr.Zero);
+		public static int CallIntMethod (IntPtr handle, IntPtr methodId, JValue* args) => (int) Call (handle, methodId, args)!;
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId, JValue* args) => (bool) Call (handle, methodId, args)!;
+		public static void CallVoidMethod (IntPtr handle, IntPtr methodId) => CallVoidMethod (handle, methodId, null);
+		public static IntPtr CallObjectMethod (IntPtr handle, IntPtr methodId) => CallObjectMethod (handle, methodId, null);
+		public static int CallIntMethod (IntPtr handle, IntPtr methodId) => CallIntMethod (handle, methodId, null);
+		public static bool CallBooleanMethod (IntPtr handle, IntPtr methodId) => CallBooleanMethod (handle, methodId, null);
 	}
 
 	public static class CharSequence {
@@ -148,6 +152,23 @@ namespace Android.Runtime {
 				return IntPtr.Zero;
 			var handle = JavaHost.NewObject ("java/util/ArrayList", "java/util/List");
 			JavaHost.Get (handle).Data = items.Select (i => JavaHost.ToJava (i)).ToArray ();
+			return handle;
+		}
+	}
+}
+
+namespace Android.Runtime {
+	public class JavaDictionary<K, V> : Dictionary<K, V> where K : notnull {
+		public static IDictionary<K, V>? FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			handle == IntPtr.Zero ? null : ((Dictionary<string, IntPtr>) JavaHost.Get (handle).Data!)
+				.ToDictionary (e => (K) (object) e.Key, e => (V) (object) Java.Lang.Object.GetObject (e.Value, JniHandleOwnership.DoNotTransfer, typeof (V))!);
+
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V>? items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var handle = JavaHost.NewObject ("java/util/HashMap", "java/util/Map");
+			JavaHost.Get (handle).Data = items.ToDictionary (e => e.Key.ToString ()!, e => JavaHost.ToJava (e.Value));
 			return handle;
 		}
 	}

@@ -40,7 +40,7 @@ public class WorkTests {
 		var data = Wrap<Data> (JavaHost.NewObject ("androidx/work/Data"));
 		var id = Java.Util.UUID.FromString ("00000000-0000-4000-8000-00000000002a");
 		Wrap<IProgressUpdater> (handle).UpdateProgress (context, id, data);
-		Assert.Equal ($"{JavaHost.Describe (handle)}.updateProgress({context}, {JavaHost.Describe (id.Handle)}, {data}) -> null", JavaHost.Get (handle).Calls.Single ());
+		Assert.StartsWith ($"{JavaHost.Describe (handle)}.updateProgress({context}, {JavaHost.Describe (id.Handle)}, {data}) -> ListenableFuture#", JavaHost.Get (handle).Calls.Single ());
 	}
 
 	[Fact]

@@ -1,0 +1,80 @@
+// Stand-in of the Android host: the Play Services classes that the bindings name, as plain peers
+// of stand-in Java objects, and the channel client's answers, which the Java library computes
+// from the call: a task that completes with the channel opened to the node and path given.
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+
+namespace Android.Gms.Common.Apis {
+	[Register ("com/google/android/gms/common/api/GoogleApiClient", DoNotGenerateAcw = true)]
+	public class GoogleApiClient : Java.Lang.Object {
+		public GoogleApiClient (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("com/google/android/gms/common/api/PendingResult", DoNotGenerateAcw = true)]
+	public class PendingResult : Java.Lang.Object {
+		public PendingResult (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("com/google/android/gms/common/api/GoogleApi", DoNotGenerateAcw = true)]
+	public class GoogleApi : Java.Lang.Object {
+		protected GoogleApi (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Gms.Common.Internal.SafeParcel {
+	[Register ("com/google/android/gms/common/internal/safeparcel/AbstractSafeParcelable", DoNotGenerateAcw = true)]
+	public abstract class AbstractSafeParcelable : Java.Lang.Object {
+		protected AbstractSafeParcelable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void WriteToParcel (Android.OS.Parcel? dest, Android.OS.ParcelableWriteFlags flags);
+	}
+}
+
+namespace Android.Gms.Tasks {
+	[Register ("com/google/android/gms/tasks/Task", DoNotGenerateAcw = true)]
+	public class Task : Java.Lang.Object {
+		public Task (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>A Java task that has completed with the given result.</summary>
+		internal static IntPtr Completed (object? result)
+		{
+			var handle = JavaHost.NewObject ("com/google/android/gms/tasks/Task");
+			JavaHost.Get (handle).Values ["Result"] = JavaHost.ToJava (result);
+			return handle;
+		}
+
+		[ModuleInitializer]
+		internal static void ChannelClient ()
+		{
+			const string client = "com/google/android/gms/wearable/ChannelClient.";
+			JavaHost.Methods [client + "openChannel"] = (o, args) => {
+				var channel = JavaHost.NewObject ("com/google/android/gms/wearable/ChannelClient$Channel", "android/os/Parcelable");
+				JavaHost.Get (channel).Values ["NodeId"] = args [0];
+				JavaHost.Get (channel).Values ["Path"] = args [1];
+				return Completed (channel);
+			};
+			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (Stream ("java/io/InputStream", args [0]));
+			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (Stream ("java/io/OutputStream", args [0]));
+		}
+
+		static IntPtr Stream (string className, object? channel)
+		{
+			var handle = JavaHost.NewObject (className);
+			JavaHost.Get (handle).Data = JavaHost.Describe (channel);
+			return handle;
+		}
+	}
+}
+
+namespace Android.Gms.Extensions {
+	public static class TasksExtensions {
+		public static System.Threading.Tasks.Task AsAsync (this Android.Gms.Tasks.Task task) => AsAsync<Java.Lang.Object> (task);
+
+		/// <summary>The result of a completed Java task, as a .NET task.</summary>
+		public static System.Threading.Tasks.Task<T> AsAsync<T> (this Android.Gms.Tasks.Task task) where T : class, IJavaObject
+		{
+			var result = (IntPtr) JavaHost.Invoke (task.Handle, "com/google/android/gms/tasks/Task", "getResult", "()Ljava/lang/Object;", Array.Empty<object?> ())!;
+			return System.Threading.Tasks.Task.FromResult (Java.Lang.Object.GetObject<T> (result, JniHandleOwnership.DoNotTransfer)!);
+		}
+	}
+}
