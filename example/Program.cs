@@ -5,6 +5,10 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.Gms.Common.Apis;
+using Google.Android.Material.Behavior;
+using Google.Android.Material.Color;
+using Google.Android.Material.ProgressIndicator;
+using Google.Android.Material.Shape;
 using Android.Gms.Wearable;
 using Android.Runtime;
 
@@ -30,9 +34,87 @@ static class Program {
 
 	static void Main ()
 	{
+		Material ();
 		Work ();
 		Wearable ();
 		ResourceTable ();
+	}
+
+	// 001: the app's scroll-state listener, and a drawable subclass that reads its state.
+	sealed class ScrollStateListener : Java.Lang.Object, HideBottomViewOnScrollBehavior.IOnScrollStateChangedListener {
+		public void OnStateChanged (Android.Views.View? child, int newState) => Reached ($"OnStateChanged {child} {newState}");
+	}
+
+	sealed class ShapeDrawable : MaterialShapeDrawable {
+		ShapeDrawable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+
+		public static void State (IntPtr handle)
+		{
+			var state = Wrap<MaterialShapeDrawableState> (handle);
+			JavaHost.Log.Add ($"state: changing configurations {state.ChangingConfigurations}, new drawable {state.NewDrawable ()}");
+		}
+	}
+
+	static string Hex (int color) => $"#{color:X8}";
+
+	// 001: jobs 5 to 10.
+	static void Material ()
+	{
+		var context = Wrap<Android.Content.Context> (NewJava ("android/content/Context", ("Attribute/16843827", unchecked ((int) 0xFF6200EE)), ("Attribute/colorPrimary", unchecked ((int) 0xFF6200EE))));
+		var view = Wrap<Android.Views.View> (NewJava ("android/view/View", "bottom navigation"));
+
+		var behavior = Wrap<HideBottomViewOnScrollBehavior> (NewJava ("com/google/android/material/behavior/HideBottomViewOnScrollBehavior"));
+		var listener = new ScrollStateListener ();
+		behavior.AddOnScrollStateChangedListener (listener);
+		behavior.ScrollStateChanged += (sender, e) => Reached ($"ScrollStateChanged event from {sender}");
+		behavior.SlideDown (view);
+		JavaHost.Log.Add ($"scrolled down: {behavior.IsScrolledDown}, up: {behavior.IsScrolledUp}");
+		behavior.RemoveOnScrollStateChangedListener (listener);
+		behavior.SlideUp (view, true);
+		JavaHost.Log.Add ($"scrolled down: {behavior.IsScrolledDown}, up: {behavior.IsScrolledUp}");
+		Print ("5 HideBottomViewOnScrollBehavior");
+
+		var drawable = MaterialShapeDrawable.CreateWithElevationOverlay (context, 4f)!;
+		var model = Wrap<ShapePathModel> (NewJava ("com/google/android/material/shape/ShapePathModel"));
+		model.SetAllCorners (Wrap<CornerTreatment> (NewJava ("com/google/android/material/shape/CornerTreatment", "rounded 12dp")));
+		model.SetAllEdges (Wrap<EdgeTreatment> (NewJava ("com/google/android/material/shape/EdgeTreatment", "straight")));
+		drawable.ShapedViewModel = model;
+		drawable.FillColor = Wrap<Android.Content.Res.ColorStateList> (NewJava ("android/content/res/ColorStateList", "#FFFFFFFF"));
+		drawable.SetStroke (2f, unchecked ((int) 0xFF6200EE));
+		drawable.Elevation = 8f;
+		drawable.ShadowCompatibilityMode = 2;
+		drawable.SetShadowColor (0x40000000);
+		JavaHost.Log.Add ($"model {drawable.ShapedViewModel}, fill {drawable.FillColor}, stroke {drawable.StrokeWidth} {drawable.StrokeColor}, elevation {drawable.Elevation}, overlay {drawable.IsElevationOverlayEnabled}, shadow mode {drawable.ShadowCompatibilityMode}");
+		var state = NewJava ("com/google/android/material/shape/MaterialShapeDrawable$MaterialShapeDrawableState", ("ChangingConfigurations", 0x200), ("StrokeWidth", 2f));
+		ShapeDrawable.State (state);
+		Print ("6 MaterialShapeDrawable");
+
+		var builder = Wrap<DynamicColorsOptions.Builder> (NewJava ("com/google/android/material/color/DynamicColorsOptions$Builder"));
+		var precondition = Wrap<DynamicColors.IPrecondition> (NewJava ("com/google/android/material/color/DynamicColors$Precondition", "API 31 and up"));
+		var options = builder.SetThemeOverlay (0x7f1302a1)!.SetPrecondition (precondition)!.Build ()!;
+		JavaHost.Log.Add ($"options: theme overlay 0x{options.ThemeOverlay:x}, precondition {options.Precondition}");
+		Print ("7 DynamicColorsOptions");
+
+		int purple = unchecked ((int) 0xFF6200EE), white = -1;
+		JavaHost.Log.Add ($"getColor {Hex (MaterialColors.GetColor (context, 16843827, 0))}, missing -> default {Hex (MaterialColors.GetColor (context, 16843828, white))}");
+		JavaHost.Log.Add ($"layer {Hex (MaterialColors.Layer (white, unchecked ((int) 0x806200EE)))}, at 0.5 {Hex (MaterialColors.Layer (white, purple, 0.5f))}");
+		JavaHost.Log.Add ($"composite with alpha {Hex (MaterialColors.CompositeARGBWithAlpha (purple, 0x80))}");
+		JavaHost.Log.Add ($"is light: white {MaterialColors.IsColorLight (white)}, purple {MaterialColors.IsColorLight (purple)}");
+		JavaHost.Log.Add ($"harmonize red with purple {Hex (MaterialColors.Harmonize (unchecked ((int) 0xFFFF0000), purple))}, with primary {Hex (MaterialColors.HarmonizeWithPrimary (context, unchecked ((int) 0xFFFF0000)))}");
+		JavaHost.Log.Add ($"roles {MaterialColors.GetColorRoles (purple, false)}");
+		Print ("8 MaterialColors");
+
+		AnimatorDurationScaleProvider.SetDefaultSystemAnimatorDurationScale (0.5f);
+		var provider = Wrap<AnimatorDurationScaleProvider> (NewJava ("com/google/android/material/progressindicator/AnimatorDurationScaleProvider"));
+		var resolver = Wrap<Android.Content.ContentResolver> (NewJava ("android/content/ContentResolver"));
+		JavaHost.Log.Add ($"scale from the default {provider.GetSystemAnimatorDurationScale (resolver)}");
+		JavaHost.Get (resolver.Handle).Values ["animator_duration_scale"] = 2f;
+		JavaHost.Log.Add ($"scale from the settings {provider.GetSystemAnimatorDurationScale (resolver)}");
+		Print ("9 AnimatorDurationScaleProvider");
+
+		var bar = Wrap<Google.Android.Material.Snackbar.BaseTransientBottomBar> (NewJava ("com/google/android/material/snackbar/Snackbar", "Code copied"));
+		JavaHost.Log.Add ($"{bar.GetType ().Name} {bar}");
+		Print ("10 BaseTransientBottomBar");
 	}
 
 	sealed class Task : Java.Lang.Object, Java.Lang.IRunnable {

@@ -80,3 +80,92 @@ namespace Android.OS {
 		public IBinderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Android.Content {
+	[Register ("android/content/ContentResolver", DoNotGenerateAcw = true)]
+	public class ContentResolver : Java.Lang.Object {
+		public ContentResolver (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Content.PM {
+	[Flags]
+	public enum ConfigChanges {
+	}
+}
+
+namespace Android.Content.Res {
+	[Register ("android/content/res/ColorStateList", DoNotGenerateAcw = true)]
+	public class ColorStateList : Java.Lang.Object {
+		public ColorStateList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
+	public class Canvas : Java.Lang.Object {
+		public Canvas (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
+	public class Paint : Java.Lang.Object {
+		public Paint (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
+		public sealed class Style : Java.Lang.Object {
+			public Style (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+	}
+
+	[Register ("android/graphics/Path", DoNotGenerateAcw = true)]
+	public class Path : Java.Lang.Object {
+		public Path (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/graphics/RectF", DoNotGenerateAcw = true)]
+	public class RectF : Java.Lang.Object {
+		public RectF (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/graphics/ColorFilter", DoNotGenerateAcw = true)]
+	public class ColorFilter : Java.Lang.Object {
+		public ColorFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object {
+		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics.Drawables {
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public abstract class Drawable : Java.Lang.Object {
+		protected Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract int Opacity { get; }
+		public abstract void Draw (Canvas? canvas);
+		public abstract void SetAlpha (int alpha);
+		public abstract void SetColorFilter (ColorFilter? colorFilter);
+
+		[Register ("android/graphics/drawable/Drawable$ConstantState", DoNotGenerateAcw = true)]
+		public abstract class ConstantState : Java.Lang.Object {
+			protected ConstantState (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public abstract Android.Content.PM.ConfigChanges ChangingConfigurations { get; }
+			public abstract Drawable? NewDrawable ();
+		}
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
+	public class FrameLayout : Android.Views.View {
+		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -9,3 +9,20 @@ namespace AndroidX.Lifecycle {
 		public LiveData (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace AndroidX.CoordinatorLayout.Widget {
+	[Register ("androidx/coordinatorlayout/widget/CoordinatorLayout", DoNotGenerateAcw = true)]
+	public class CoordinatorLayout : Android.Views.View {
+		public CoordinatorLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("androidx/coordinatorlayout/widget/CoordinatorLayout$Behavior", DoNotGenerateAcw = true)]
+		public abstract class Behavior : Java.Lang.Object {
+			protected Behavior (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+			public abstract bool OnLayoutChild (CoordinatorLayout? parent, Java.Lang.Object? child, int layoutDirection);
+			public abstract void OnNestedScroll (CoordinatorLayout? coordinatorLayout, Java.Lang.Object? child, Android.Views.View? target,
+				int dxConsumed, int dyConsumed, int dxUnconsumed, int dyUnconsumed, int type, int []? consumed);
+			public abstract bool OnStartNestedScroll (CoordinatorLayout? coordinatorLayout, Java.Lang.Object? child, Android.Views.View? directTargetChild,
+				Android.Views.View? target, int axes, int type);
+		}
+	}
+}
