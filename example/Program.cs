@@ -5,7 +5,11 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.Gms.Common.Apis;
+using Android.Graphics.Drawables;
 using Google.Android.Material.Behavior;
+using Google.Android.Material.Chip;
+using Google.Android.Material.Internal;
+using Google.Android.Material.MaterialSwitch;
 using Google.Android.Material.Color;
 using Google.Android.Material.ProgressIndicator;
 using Google.Android.Material.Shape;
@@ -34,10 +38,66 @@ static class Program {
 
 	static void Main ()
 	{
+		Widgets ();
 		Material ();
 		Work ();
 		Wearable ();
 		ResourceTable ();
+	}
+
+	// 001: the app's listeners on a chip.
+	sealed class CloseIconClick : Java.Lang.Object, Android.Views.View.IOnClickListener {
+		public void OnClick (Android.Views.View? v) => Reached ($"OnClick close icon of {v}");
+	}
+
+	sealed class CheckedChange : Java.Lang.Object, IMaterialCheckableOnCheckedChangeListener {
+		public void OnCheckedChanged (Java.Lang.Object? checkable, bool isChecked) => Reached ($"OnCheckedChanged {checkable} {isChecked}");
+	}
+
+	// An app's layout: the spacing is for subclasses to set.
+	sealed class Flow : FlowLayout {
+		public Flow (IntPtr handle) : base (handle, JniHandleOwnership.DoNotTransfer) { }
+		public void Space (int item, int line) { ItemSpacing = item; LineSpacing = line; }
+		public string Spacing => $"item spacing {ItemSpacing}, line spacing {LineSpacing}";
+	}
+
+	static Drawable Icon (string name) => Wrap<Drawable> (NewJava ("android/graphics/drawable/VectorDrawable", name));
+
+	static Android.Content.Res.ColorStateList Colors (string colors) => Wrap<Android.Content.Res.ColorStateList> (NewJava ("android/content/res/ColorStateList", colors));
+
+	// 001: jobs 1 to 3.
+	static void Widgets ()
+	{
+		var chip = Wrap<Chip> (NewJava ("com/google/android/material/chip/Chip"));
+		chip.ChipText = "Work";
+		chip.ChipIcon = Icon ("ic_work");
+		chip.CloseIcon = Icon ("ic_close");
+		chip.CloseIconVisible = true;
+		chip.Checkable = true;
+		chip.SetOnCloseIconClickListener (new CloseIconClick ());
+		((IMaterialCheckable) chip).SetInternalOnCheckedChangeListener (new CheckedChange ());
+		JavaHost.Log.Add ($"chip: text {chip.ChipText}, icon {chip.ChipIcon}, close icon {chip.CloseIcon}, checkable {chip.Checkable}");
+		foreach (var listener in JavaHost.ListenersOf (chip.Handle, "OnCloseIconClickListener"))
+			JavaHost.Deliver (listener, "onClick", "(Landroid/view/View;)V", chip);
+		foreach (var listener in JavaHost.ListenersOf (chip.Handle, "InternalOnCheckedChangeListener"))
+			JavaHost.Deliver (listener, "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
+		Print ("1 Chip");
+
+		var toggle = Wrap<MaterialSwitch> (NewJava ("com/google/android/material/materialswitch/MaterialSwitch"));
+		toggle.ThumbIconDrawable = Icon ("ic_check");
+		toggle.ThumbIconTintList = Colors ("#FF6200EE");
+		toggle.ThumbIconTintMode = Wrap<Android.Graphics.PorterDuff.Mode> (NewJava ("android/graphics/PorterDuff$Mode", "SRC_IN"));
+		toggle.TrackDecorationDrawable = Icon ("ic_track");
+		toggle.TrackDecorationTintList = Colors ("#FF03DAC5");
+		toggle.TrackDecorationTintMode = Wrap<Android.Graphics.PorterDuff.Mode> (NewJava ("android/graphics/PorterDuff$Mode", "MULTIPLY"));
+		JavaHost.Log.Add ($"switch: thumb {toggle.ThumbIconDrawable} {toggle.ThumbIconTintList} {toggle.ThumbIconTintMode}, track {toggle.TrackDecorationDrawable} {toggle.TrackDecorationTintList} {toggle.TrackDecorationTintMode}");
+		Print ("2 MaterialSwitch");
+
+		var flow = new Flow (NewJava ("com/google/android/material/internal/FlowLayout"));
+		flow.Space (8, 12);
+		flow.SingleLine = true;
+		JavaHost.Log.Add ($"flow: {flow.Spacing}, single line {flow.SingleLine}");
+		Print ("3 FlowLayout");
 	}
 
 	// 001: the app's scroll-state listener, and a drawable subclass that reads its state.

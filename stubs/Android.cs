@@ -105,6 +105,42 @@ namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual int Id => (int) JavaHost.Invoke (Handle, "android/view/View", "getId", "()I", Array.Empty<object?> ())!;
+
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
+		public interface IOnClickListener : IJavaObject {
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler:Android.Views.View/IOnClickListenerInvoker, Stubs")]
+			void OnClick (View? v);
+		}
+
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		internal sealed class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener {
+			public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+			static Delegate GetOnClick_Landroid_view_View_Handler () => (_JniMarshal_PPL_V) n_OnClick_Landroid_view_View_;
+
+			static void n_OnClick_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_v) =>
+				GetObject<IOnClickListener> (native__this, JniHandleOwnership.DoNotTransfer)!.OnClick (GetObject<View> (native_v, JniHandleOwnership.DoNotTransfer));
+
+			public void OnClick (View? v) => JavaHost.Invoke (Handle, "android/view/View$OnClickListener", "onClick", "(Landroid/view/View;)V", new object? [] { JavaHost.ToJava (v) });
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract class ViewGroup : View {
+		protected ViewGroup (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) =>
+			JavaHost.Invoke (Handle, "android/view/ViewGroup", "onLayout", "(ZIIII)V", new object? [] { changed, l, t, r, b });
+	}
+}
+
+namespace Android.Widget {
+	[Register ("android/widget/Checkable", "", "")]
+	public interface ICheckable : IJavaObject {
+		bool Checked { get; set; }
+		void Toggle ();
 	}
 }
 
@@ -139,6 +175,16 @@ namespace Android.Graphics {
 		public ColorFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Register ("android/graphics/PorterDuff", DoNotGenerateAcw = true)]
+	public class PorterDuff : Java.Lang.Object {
+		public PorterDuff (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/graphics/PorterDuff$Mode", DoNotGenerateAcw = true)]
+		public sealed class Mode : Java.Lang.Object {
+			public Mode (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+	}
+
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed class Bitmap : Java.Lang.Object {
 		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -161,11 +207,22 @@ namespace Android.Graphics.Drawables {
 			public abstract Drawable? NewDrawable ();
 		}
 	}
+
+	/// <summary>A Java drawable of a class that no binding names.</summary>
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	internal sealed class DrawableInvoker : Drawable {
+		public DrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		object? Call (string name, string signature, params object? [] args) => JavaHost.Invoke (Handle, "android/graphics/drawable/Drawable", name, signature, args);
+		public override int Opacity => (int) Call ("getOpacity", "()I")!;
+		public override void Draw (Canvas? canvas) => Call ("draw", "(Landroid/graphics/Canvas;)V", JavaHost.ToJava (canvas));
+		public override void SetAlpha (int alpha) => Call ("setAlpha", "(I)V", alpha);
+		public override void SetColorFilter (ColorFilter? colorFilter) => Call ("setColorFilter", "(Landroid/graphics/ColorFilter;)V", JavaHost.ToJava (colorFilter));
+	}
 }
 
 namespace Android.Widget {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
-	public class FrameLayout : Android.Views.View {
+	public class FrameLayout : Android.Views.ViewGroup {
 		public FrameLayout (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

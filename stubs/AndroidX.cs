@@ -26,3 +26,22 @@ namespace AndroidX.CoordinatorLayout.Widget {
 		}
 	}
 }
+
+namespace AndroidX.AppCompat.Widget {
+	[Register ("androidx/appcompat/widget/AppCompatCheckBox", DoNotGenerateAcw = true)]
+	public class AppCompatCheckBox : Android.Views.View, Android.Widget.ICheckable {
+		public AppCompatCheckBox (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public virtual bool Checked {
+			get => (bool) JavaHost.Invoke (Handle, "android/widget/CompoundButton", "isChecked", "()Z", Array.Empty<object?> ())!;
+			set => JavaHost.Invoke (Handle, "android/widget/CompoundButton", "setChecked", "(Z)V", new object? [] { value });
+		}
+
+		public virtual void Toggle () => JavaHost.Invoke (Handle, "android/widget/CompoundButton", "toggle", "()V", Array.Empty<object?> ());
+	}
+
+	[Register ("androidx/appcompat/widget/SwitchCompat", DoNotGenerateAcw = true)]
+	public class SwitchCompat : Android.Views.View {
+		public SwitchCompat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -89,6 +89,7 @@ namespace Java.Interop {
 
 			public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Invoke (id, self, args);
 			public void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Invoke (id, self, args);
+			public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => Invoke (id, self, args);
 			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new ((IntPtr) Invoke (id, self, args)!);
 			public JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new ((IntPtr) Invoke (id, self, args)!);
 			public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => new ((IntPtr) Invoke (id, self, args)!);
