@@ -10,6 +10,7 @@ using Google.Android.Material.Behavior;
 using Google.Android.Material.Chip;
 using Google.Android.Material.Internal;
 using Google.Android.Material.MaterialSwitch;
+using Google.Android.Material.Navigation;
 using Google.Android.Material.Color;
 using Google.Android.Material.ProgressIndicator;
 using Google.Android.Material.Shape;
@@ -39,6 +40,7 @@ static class Program {
 	static void Main ()
 	{
 		Widgets ();
+		Navigation ();
 		Material ();
 		Work ();
 		Wearable ();
@@ -100,6 +102,43 @@ static class Program {
 		Print ("3 FlowLayout");
 	}
 
+	// 001: job 4.
+	static void Navigation ()
+	{
+		const string material = "com/google/android/material/";
+		var handle = JavaHost.NewObject (material + "bottomnavigation/BottomNavigationView", material + "navigation/NavigationBarView");
+		JavaHost.Get (handle).Values ["MenuView"] = JavaHost.NewObject (material + "bottomnavigation/BottomNavigationMenuView", material + "navigation/NavigationBarMenuView");
+		var bar = Wrap<NavigationBarView> (handle);
+		JavaHost.Log.Add ($"{bar.GetType ().Name} over {JavaHost.Describe (handle)}");
+		bar.SelectedItemId = 0x7f0a0001;
+		bar.SelectedItemId = 0x7f0a0002;
+		bar.LabelVisibilityMode = 1;
+		bar.ItemIconTintList = Colors ("#FF6200EE");
+		bar.ItemTextColor = Colors ("#FF000000");
+		bar.ItemIconSize = 24;
+		JavaHost.Log.Add ($"selected 0x{bar.SelectedItemId:x}, label mode {bar.LabelVisibilityMode}, icon tint {bar.ItemIconTintList}, text {bar.ItemTextColor}, icon size {bar.ItemIconSize}");
+		var badge = bar.GetOrCreateBadge (0x7f0a0002);
+		JavaHost.Log.Add ($"badge {badge}, again {bar.GetBadge (0x7f0a0002)}");
+		bar.RemoveBadge (0x7f0a0002);
+		JavaHost.Log.Add ($"after removal {(object?) bar.GetBadge (0x7f0a0002) ?? "none"}");
+
+		var presenter = bar.Presenter;
+		presenter.SetMenuView ((NavigationBarMenuView) bar.MenuView);
+		var state = presenter.OnSaveInstanceState ();
+		presenter.OnRestoreInstanceState (state);
+
+		var home = NewJava ("androidx/appcompat/view/menu/MenuItemImpl", "Home");
+		var codes = NewJava ("androidx/appcompat/view/menu/MenuItemImpl", "Codes");
+		bar.ItemSelected += (sender, e) => { e.Handled = e.P0 != Wrap<Android.Views.IMenuItem> (codes); Reached ($"ItemSelected {e.P0}, handled {e.Handled}"); };
+		bar.ItemReselected += (sender, e) => Reached ($"ItemReselected {e.P0}");
+		foreach (var item in new [] { home, codes })
+			foreach (var listener in JavaHost.ListenersOf (handle, "OnItemSelectedListener"))
+				JavaHost.Log.Add ($"Java got {JavaHost.Deliver (listener, "onNavigationItemSelected", "(Landroid/view/MenuItem;)Z", item)}");
+		foreach (var listener in JavaHost.ListenersOf (handle, "OnItemReselectedListener"))
+			JavaHost.Deliver (listener, "onNavigationItemReselected", "(Landroid/view/MenuItem;)V", home);
+		Print ("4 NavigationBarView");
+	}
+
 	// 001: the app's scroll-state listener, and a drawable subclass that reads its state.
 	sealed class ScrollStateListener : Java.Lang.Object, HideBottomViewOnScrollBehavior.IOnScrollStateChangedListener {
 		public void OnStateChanged (Android.Views.View? child, int newState) => Reached ($"OnStateChanged {child} {newState}");
@@ -126,7 +165,7 @@ static class Program {
 		var behavior = Wrap<HideBottomViewOnScrollBehavior> (NewJava ("com/google/android/material/behavior/HideBottomViewOnScrollBehavior"));
 		var listener = new ScrollStateListener ();
 		behavior.AddOnScrollStateChangedListener (listener);
-		behavior.ScrollStateChanged += (sender, e) => Reached ($"ScrollStateChanged event from {sender}");
+		behavior.ScrollStateChanged += (sender, e) => Reached ($"ScrollStateChanged event from {sender}: {e.P0} {e.P1}");
 		behavior.SlideDown (view);
 		JavaHost.Log.Add ($"scrolled down: {behavior.IsScrolledDown}, up: {behavior.IsScrolledUp}");
 		behavior.RemoveOnScrollStateChangedListener (listener);

@@ -114,6 +114,15 @@ namespace Android.Views {
 			void OnClick (View? v);
 		}
 
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
+		public interface IOnTouchListener : IJavaObject {
+		}
+
+		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
+		internal sealed class IOnTouchListenerInvoker : Java.Lang.Object, IOnTouchListener {
+			public IOnTouchListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		}
+
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
 		internal sealed class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener {
 			public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -125,6 +134,24 @@ namespace Android.Views {
 
 			public void OnClick (View? v) => JavaHost.Invoke (Handle, "android/view/View$OnClickListener", "onClick", "(Landroid/view/View;)V", new object? [] { JavaHost.ToJava (v) });
 		}
+	}
+
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
+	public interface IMenu : IJavaObject {
+	}
+
+	[Register ("android/view/Menu", DoNotGenerateAcw = true)]
+	internal sealed class IMenuInvoker : Java.Lang.Object, IMenu {
+		public IMenuInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
+	public interface IMenuItem : IJavaObject {
+	}
+
+	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
+	internal sealed class IMenuItemInvoker : Java.Lang.Object, IMenuItem {
+		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]

@@ -45,3 +45,47 @@ namespace AndroidX.AppCompat.Widget {
 		public SwitchCompat (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace AndroidX.AppCompat.View.Menu {
+	[Register ("androidx/appcompat/view/menu/MenuPresenter", "", "AndroidX.AppCompat.View.Menu.IMenuPresenterInvoker")]
+	public interface IMenuPresenter : IJavaObject {
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuPresenter", DoNotGenerateAcw = true)]
+	internal sealed class IMenuPresenterInvoker : Java.Lang.Object, IMenuPresenter {
+		public IMenuPresenterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuPresenter$Callback", "", "AndroidX.AppCompat.View.Menu.IMenuPresenterCallbackInvoker")]
+	public interface IMenuPresenterCallback : IJavaObject {
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuPresenter$Callback", DoNotGenerateAcw = true)]
+	internal sealed class IMenuPresenterCallbackInvoker : Java.Lang.Object, IMenuPresenterCallback {
+		public IMenuPresenterCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuView", "", "AndroidX.AppCompat.View.Menu.IMenuViewInvoker")]
+	public interface IMenuView : IJavaObject {
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuView", DoNotGenerateAcw = true)]
+	internal sealed class IMenuViewInvoker : Java.Lang.Object, IMenuView {
+		public IMenuViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuBuilder", DoNotGenerateAcw = true)]
+	public class MenuBuilder : Java.Lang.Object, Android.Views.IMenu {
+		public MenuBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("androidx/appcompat/view/menu/SubMenuBuilder", DoNotGenerateAcw = true)]
+	public class SubMenuBuilder : MenuBuilder {
+		public SubMenuBuilder (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("androidx/appcompat/view/menu/MenuItemImpl", DoNotGenerateAcw = true)]
+	public sealed class MenuItemImpl : Java.Lang.Object, Android.Views.IMenuItem {
+		public MenuItemImpl (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

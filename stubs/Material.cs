@@ -4,7 +4,8 @@
 // relative luminance. Harmonize and colour roles get the plainest computation from their inputs:
 // harmonize turns the design colour's hue towards the source's by half the gap, at most 15
 // degrees; the roles are the accent, a lighter (or, when dark, darker) container made by layering
-// white (or black) over it, and black or white on each, whichever is readable.
+// white (or black) over it, and black or white on each, whichever is readable. A navigation bar
+// keeps the badge it creates for a menu item until it is removed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,6 +44,12 @@ namespace Android.Runtime {
 			const string behavior = "com/google/android/material/behavior/HideBottomViewOnScrollBehavior.";
 			JavaHost.Methods [behavior + "slideUp"] = (o, a) => Slide (o, (IntPtr) a [0]!, up: true);
 			JavaHost.Methods [behavior + "slideDown"] = (o, a) => Slide (o, (IntPtr) a [0]!, up: false);
+
+			// A navigation bar keeps one badge per menu item.
+			const string bar = "com/google/android/material/navigation/NavigationBarView.";
+			JavaHost.Methods [bar + "getOrCreateBadge"] = (o, a) => o.Values.TryGetValue ("Badge/" + a [0], out var badge) ? badge
+				: o.Values ["Badge/" + a [0]] = JavaHost.NewObject ("com/google/android/material/badge/BadgeDrawable");
+			JavaHost.Methods [bar + "getBadge"] = (o, a) => o.Values.GetValueOrDefault ("Badge/" + a [0]) ?? IntPtr.Zero;
 
 			const string drawable = "com/google/android/material/shape/MaterialShapeDrawable";
 			JavaHost.Methods [drawable + ".createWithElevationOverlay"] = (o, a) => {

@@ -31,13 +31,13 @@ public class MaterialTests {
 		var behavior = Behavior ();
 		var view = New<Android.Views.View> ("android/view/View");
 		var listener = new ScrollStateListener ();
-		object? sender = null;
+		(object?, IntPtr, int) heard = default;
 		behavior.AddOnScrollStateChangedListener (listener);
-		behavior.ScrollStateChanged += (s, e) => sender = s;
+		behavior.ScrollStateChanged += (s, e) => heard = (s, e.P0.Handle, e.P1);
 		behavior.SlideDown (view);
 		Assert.True (behavior.IsScrolledDown);
 		Assert.Equal (new [] { (view.Handle, 1) }, listener.States);
-		Assert.Same (behavior, sender);
+		Assert.Equal ((behavior, view.Handle, 1), heard);
 	}
 
 	[Fact]

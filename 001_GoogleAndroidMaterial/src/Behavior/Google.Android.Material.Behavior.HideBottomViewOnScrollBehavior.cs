@@ -343,6 +343,14 @@ public class HideBottomViewOnScrollBehavior : global::AndroidX.CoordinatorLayout
 		global::Android.Views.View p0;
 
 		int p1;
+
+		public global::Android.Views.View P0 {
+			get { return p0; }
+		}
+
+		public int P1 {
+			get { return p1; }
+		}
 	}
 
 	// Java listener object backed by managed code. The Register name is the Java class the build

@@ -345,15 +345,15 @@ namespace Google.Android.Material.Navigation {
 
 			/// <summary>
 			/// Worked cases: with one handler attached, it builds args with Handled true, runs the
-			/// handler and returns true; with no handler, it returns false without building args.
+			/// handler and returns the Handled it leaves; with no handler, it returns false without
+			/// building args.
 			/// </summary>
 			public bool OnNavigationItemSelected (global::Android.Views.IMenuItem p0)
 			{
 				var __h = Handler;
 				if (__h != null) {
-					// Handled starts as true, and ItemSelectedEventArgs has only a getter for it.
-					// So whenever at least one handler is attached, the value read back after the
-					// handlers run is that same true.
+					// Handled starts as true; a handler may set it, and the value read back after
+					// the handlers run is the answer Java gets.
 					var __e = new ItemSelectedEventArgs (true, p0);
 					__h (sender, __e);
 					return __e.Handled;
@@ -1757,8 +1757,7 @@ namespace Google.Android.Material.Navigation {
 		}
 
 		/// <summary>
-		/// Carries the selected menu item and the handled flag. Both are fixed in the constructor
-		/// and exposed read-only.
+		/// Carries the selected menu item, read-only, and the handled flag, which a handler may set.
 		/// </summary>
 		public class ItemSelectedEventArgs : global::System.EventArgs {
 			bool handled;
@@ -1771,11 +1770,12 @@ namespace Google.Android.Material.Navigation {
 			}
 
 			/// <summary>
-			/// Reports the value given at construction, which the implementor returns to Java once
-			/// all handlers have run.
+			/// Starts as the value given at construction; the implementor returns it to Java once all
+			/// handlers have run.
 			/// </summary>
 			public bool Handled {
 				get { return handled; }
+				set { handled = value; }
 			}
 
 			public global::Android.Views.IMenuItem P0 {
@@ -1793,6 +1793,10 @@ namespace Google.Android.Material.Navigation {
 			public ItemReselectedEventArgs (global::Android.Views.IMenuItem p0)
 			{
 				this.p0 = p0;
+			}
+
+			public global::Android.Views.IMenuItem P0 {
+				get { return p0; }
 			}
 		}
 
@@ -1853,7 +1857,7 @@ namespace Google.Android.Material.Navigation {
 			add {
 				// Worked case: with no subscribers, the first add creates and installs the
 				// implementor. A second handler only joins Handler. A selection then runs both
-				// handlers and returns true to Java.
+				// handlers and returns their Handled answer to Java.
 				global::Java.Interop.EventHelper.AddEventHandler<NavigationBarView.IOnItemSelectedListener, NavigationBarView.IOnItemSelectedListenerImplementor> (
 				        ref weak_implementor_SetOnItemSelectedListener,
 				        __CreateIOnItemSelectedListenerImplementor,
