@@ -129,6 +129,13 @@ static class Program {
 
 		var home = NewJava ("androidx/appcompat/view/menu/MenuItemImpl", "Home");
 		var codes = NewJava ("androidx/appcompat/view/menu/MenuItemImpl", "Codes");
+		var itemView = Wrap<NavigationBarItemView> (JavaHost.NewObject (material + "bottomnavigation/BottomNavigationItemView", material + "navigation/NavigationBarItemView"));
+		itemView.Initialize (Wrap<AndroidX.AppCompat.View.Menu.MenuItemImpl> (home), 0);
+		itemView.SetTitle ("Home");
+		itemView.SetIcon (Icon ("ic_home"));
+		itemView.SetChecked (true);
+		itemView.SetLabelVisibilityMode (1);
+		JavaHost.Log.Add ($"{itemView.GetType ().Name}: item {itemView.ItemData}, badge {itemView.Badge}");
 		bar.ItemSelected += (sender, e) => { e.Handled = e.P0 != Wrap<Android.Views.IMenuItem> (codes); Reached ($"ItemSelected {e.P0}, handled {e.Handled}"); };
 		bar.ItemReselected += (sender, e) => Reached ($"ItemReselected {e.P0}");
 		foreach (var item in new [] { home, codes })

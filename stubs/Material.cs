@@ -5,7 +5,8 @@
 // harmonize turns the design colour's hue towards the source's by half the gap, at most 15
 // degrees; the roles are the accent, a lighter (or, when dark, darker) container made by layering
 // white (or black) over it, and black or white on each, whichever is readable. A navigation bar
-// keeps the badge it creates for a menu item until it is removed.
+// keeps the badge it creates for a menu item until it is removed, and its item view the menu item it
+// is initialized with.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,6 +51,9 @@ namespace Android.Runtime {
 			JavaHost.Methods [bar + "getOrCreateBadge"] = (o, a) => o.Values.TryGetValue ("Badge/" + a [0], out var badge) ? badge
 				: o.Values ["Badge/" + a [0]] = JavaHost.NewObject ("com/google/android/material/badge/BadgeDrawable");
 			JavaHost.Methods [bar + "getBadge"] = (o, a) => o.Values.GetValueOrDefault ("Badge/" + a [0]) ?? IntPtr.Zero;
+
+			// An item view shows the menu item it is initialized with.
+			JavaHost.Methods ["com/google/android/material/navigation/NavigationBarItemView.initialize"] = (o, a) => o.Values ["ItemData"] = a [0];
 
 			const string drawable = "com/google/android/material/shape/MaterialShapeDrawable";
 			JavaHost.Methods [drawable + ".createWithElevationOverlay"] = (o, a) => {

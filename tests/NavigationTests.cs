@@ -48,6 +48,20 @@ public class NavigationTests {
 	}
 
 	[Fact]
+	public void ItemViewFromJavaIsInitializedWithItsMenuItem ()
+	{
+		var handle = JavaHost.NewObject (Material + "bottomnavigation/BottomNavigationItemView", Material + "navigation/NavigationBarItemView");
+		var view = Wrap<NavigationBarItemView> (handle);
+		var item = Wrap<AndroidX.AppCompat.View.Menu.MenuItemImpl> (Item ());
+		view.Initialize (item, 0);
+		view.SetChecked (true);
+		Assert.Equal ("NavigationBarItemViewInvoker", view.GetType ().Name);
+		Assert.Equal ($"{JavaHost.Describe (handle)}.initialize({item}, 0)", JavaHost.Get (handle).Calls [0]);
+		Assert.Equal ($"{JavaHost.Describe (handle)}.setChecked(True)", JavaHost.Get (handle).Calls [1]);
+		Assert.Same (item, view.ItemData);
+	}
+
+	[Fact]
 	public void SelectedHandlerAnswerGoesBackToJava ()
 	{
 		var (handle, bar) = Bar ();
