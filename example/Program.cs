@@ -79,10 +79,8 @@ static class Program {
 		chip.SetOnCloseIconClickListener (new CloseIconClick ());
 		((IMaterialCheckable) chip).SetInternalOnCheckedChangeListener (new CheckedChange ());
 		JavaHost.Log.Add ($"chip: text {chip.ChipText}, icon {chip.ChipIcon}, close icon {chip.CloseIcon}, checkable {chip.Checkable}");
-		foreach (var listener in JavaHost.ListenersOf (chip.Handle, "OnCloseIconClickListener"))
-			JavaHost.Deliver (listener, "onClick", "(Landroid/view/View;)V", chip);
-		foreach (var listener in JavaHost.ListenersOf (chip.Handle, "InternalOnCheckedChangeListener"))
-			JavaHost.Deliver (listener, "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
+		JavaHost.DeliverToListeners (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
+		JavaHost.DeliverToListeners (chip.Handle, "InternalOnCheckedChangeListener", "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
 		Print ("1 Chip");
 
 		var toggle = Wrap<MaterialSwitch> (NewJava ("com/google/android/material/materialswitch/MaterialSwitch"));
@@ -141,8 +139,7 @@ static class Program {
 		foreach (var item in new [] { home, codes })
 			foreach (var listener in JavaHost.ListenersOf (handle, "OnItemSelectedListener"))
 				JavaHost.Log.Add ($"Java got {JavaHost.Deliver (listener, "onNavigationItemSelected", "(Landroid/view/MenuItem;)Z", item)}");
-		foreach (var listener in JavaHost.ListenersOf (handle, "OnItemReselectedListener"))
-			JavaHost.Deliver (listener, "onNavigationItemReselected", "(Landroid/view/MenuItem;)V", home);
+		JavaHost.DeliverToListeners (handle, "OnItemReselectedListener", "onNavigationItemReselected", "(Landroid/view/MenuItem;)V", home);
 		Print ("4 NavigationBarView");
 	}
 
@@ -297,13 +294,6 @@ static class Program {
 		return handle;
 	}
 
-	// Java calls each listener that a Java object holds.
-	static void DeliverToListeners (IntPtr holder, string key, string method, string signature, params object [] args)
-	{
-		foreach (var listener in JavaHost.ListenersOf (holder, key))
-			JavaHost.Deliver (listener, method, signature, args);
-	}
-
 	const string Wear = "com/google/android/gms/wearable/";
 
 	// 003: jobs 14 to 21.
@@ -318,9 +308,9 @@ static class Program {
 		var channelListener = new ChannelListener ();
 		channelApi.AddListener (client, channelListener);
 		channelApi.OpenChannel (client, "watch-1", "/backup");
-		DeliverToListeners (channelApiHandle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", channel);
+		JavaHost.DeliverToListeners (channelApiHandle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", channel);
 		channelApi.RemoveListener (client, channelListener);
-		DeliverToListeners (channelApiHandle, "Listener", "onChannelClosed", $"(L{Wear}Channel;II)V", channel, 0, 0);
+		JavaHost.DeliverToListeners (channelApiHandle, "Listener", "onChannelClosed", $"(L{Wear}Channel;II)V", channel, 0, 0);
 		Print ("14 ChannelApi");
 
 		var channelClient = Wrap<ChannelClient> (NewJava (Wear + "ChannelClient"));
@@ -328,7 +318,7 @@ static class Program {
 		JavaHost.Log.Add ($"opened channel: {opened.NodeId} {opened.Path}");
 		var callback = new Callback (NewJava (Wear + "ChannelClient$ChannelCallback"));
 		channelClient.RegisterChannelCallback (opened, callback);
-		DeliverToListeners (channelClient.Handle, "ChannelCallback", "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", opened);
+		JavaHost.DeliverToListeners (channelClient.Handle, "ChannelCallback", "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", opened);
 		JavaHost.Log.Add ($"input: {channelClient.GetInputStreamAsync (opened).Result}, output: {channelClient.GetOutputStreamAsync (opened).Result}");
 		channelClient.SendFileAsync (opened, file).Wait ();
 		channelClient.ReceiveFileAsync (opened, file, false).Wait ();
@@ -352,7 +342,7 @@ static class Program {
 		var request = PutDataRequest.Create ("/accounts");
 		dataApi.PutDataItem (client, request);
 		dataApi.GetDataItems (client);
-		DeliverToListeners (dataApiHandle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", NewJava (Wear + "DataEventBuffer", "1 changed: /accounts"));
+		JavaHost.DeliverToListeners (dataApiHandle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", NewJava (Wear + "DataEventBuffer", "1 changed: /accounts"));
 		dataApi.DeleteDataItems (client, request.Uri);
 		dataApi.RemoveListener (client, dataListener);
 		Print ("17 DataApi");
@@ -363,7 +353,7 @@ static class Program {
 		capabilityApi.AddCapabilityListener (client, capabilityListener, "otp_sync");
 		capabilityApi.GetCapability (client, "otp_sync", 1);
 		capabilityApi.GetAllCapabilities (client, 0);
-		DeliverToListeners (capabilityApiHandle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", NewJava (Wear + "CapabilityInfo", "otp_sync: watch-1"));
+		JavaHost.DeliverToListeners (capabilityApiHandle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", NewJava (Wear + "CapabilityInfo", "otp_sync: watch-1"));
 		capabilityApi.RemoveCapabilityListener (client, capabilityListener, "otp_sync");
 		Print ("18 CapabilityApi");
 
@@ -374,7 +364,7 @@ static class Program {
 		foreach (var node in new [] { NewJava (Wear + "Node", ("Id", "watch-1")), NewJava (Wear + "Node", ("Id", "phone-7")) })
 			messageApi.SendMessage (client, Wrap<INode> (node).Id, "/refresh", Encoding.UTF8.GetBytes ("all"));
 		var message = NewJava (Wear + "MessageEvent", ("Path", "/refresh"), ("SourceNodeId", "phone-7"), ("RequestId", 42), ("Data", Encoding.UTF8.GetBytes ("done")));
-		DeliverToListeners (messageApiHandle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
+		JavaHost.DeliverToListeners (messageApiHandle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
 		messageApi.RemoveListener (client, messageListener);
 		Print ("19 MessageApi");
 

@@ -199,10 +199,10 @@ namespace Android.Runtime {
 		// values, the rest is logged and returns a new object of its return type or the default.
 		public static object? Invoke (IntPtr self, string className, string name, string signature, object? [] args)
 		{
-			Parameters (signature, out var returns);
+			var types = Types (signature, out var returns);
 			var o = self == IntPtr.Zero ? Get (Class (className)) : Get (self);
 			var line = Describe (self == IntPtr.Zero ? Class (className) : self, name, args);
-			object? result = Answer (o, self == IntPtr.Zero ? className : o.ClassName, name, signature, args);
+			object? result = Answer (o, self == IntPtr.Zero ? className : o.ClassName, name, types, returns, args);
 			if (returns != "V")
 				line += " -> " + Describe (result);
 			o.Calls.Add (line);
@@ -210,9 +210,8 @@ namespace Android.Runtime {
 			return result;
 		}
 
-		static object? Answer (JavaInstance o, string className, string name, string signature, object? [] args)
+		static object? Answer (JavaInstance o, string className, string name, List<string> types, string returns, object? [] args)
 		{
-			var types = Types (signature, out var returns);
 			foreach (var c in new [] { className }.Concat (o.Supertypes))
 				if (Methods.TryGetValue (c + "." + name, out var method))
 					return method (o, args);
@@ -335,6 +334,14 @@ namespace Android.Runtime {
 			if (o.Values.GetValueOrDefault (key) is IntPtr set && set != IntPtr.Zero)
 				held.Add (set);
 			return held;
+		}
+
+		/// <summary>Java calls each listener with a .NET peer that a Java object holds under a key.</summary>
+		public static void DeliverToListeners (IntPtr holder, string key, string name, string signature, params object? [] args)
+		{
+			foreach (var listener in ListenersOf (holder, key))
+				if (PeerOf (listener) != null)
+					Deliver (listener, name, signature, args);
 		}
 
 		const BindingFlags Declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;

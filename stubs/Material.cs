@@ -87,9 +87,7 @@ namespace Android.Runtime {
 		{
 			o.Values ["ScrolledUp"] = up;
 			o.Values ["ScrolledDown"] = !up;
-			foreach (var listener in JavaHost.ListenersOf (o.Handle, "OnScrollStateChangedListener").ToList ())
-				if (JavaHost.PeerOf (listener) != null)
-					JavaHost.Deliver (listener, "onStateChanged", "(Landroid/view/View;I)V", view, up ? 2 : 1);
+			JavaHost.DeliverToListeners (o.Handle, "OnScrollStateChangedListener", "onStateChanged", "(Landroid/view/View;I)V", view, up ? 2 : 1);
 			return null;
 		}
 

@@ -6,13 +6,9 @@ using Google.Android.Material.Color;
 using Google.Android.Material.ProgressIndicator;
 using Google.Android.Material.Shape;
 using Xunit;
+using static JavaSide;
 
 public class MaterialTests {
-	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer)!;
-
-	static T New<T> (string className) where T : class, IJavaObject => Wrap<T> (JavaHost.NewObject (className));
-
 	sealed class ScrollStateListener : Java.Lang.Object, HideBottomViewOnScrollBehavior.IOnScrollStateChangedListener {
 		public List<(IntPtr, int)> States { get; } = new ();
 		public void OnStateChanged (Android.Views.View? child, int newState) => States.Add ((child!.Handle, newState));

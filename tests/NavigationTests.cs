@@ -4,12 +4,10 @@ using System.Linq;
 using Android.Runtime;
 using Google.Android.Material.Navigation;
 using Xunit;
+using static JavaSide;
 
 public class NavigationTests {
 	const string Material = "com/google/android/material/";
-
-	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer)!;
 
 	static (IntPtr Handle, NavigationBarView Bar) Bar ()
 	{

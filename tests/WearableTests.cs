@@ -6,28 +6,12 @@ using Android.Gms.Common.Apis;
 using Android.Gms.Wearable;
 using Android.Runtime;
 using Xunit;
+using static JavaSide;
 
 public class WearableTests {
 	const string Wear = "com/google/android/gms/wearable/";
 
-	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer)!;
-
-	static IntPtr NewJava (string className, params (string Key, object Value) [] values)
-	{
-		var handle = JavaHost.NewObject (className);
-		foreach (var (key, value) in values)
-			JavaHost.Get (handle).Values [key] = value is string or byte [] ? JavaHost.ToJava (value) : value;
-		return handle;
-	}
-
 	static GoogleApiClient Client () => Wrap<GoogleApiClient> (JavaHost.NewObject ("com/google/android/gms/common/api/GoogleApiClient"));
-
-	static void DeliverToListeners (IntPtr holder, string key, string method, string signature, params object [] args)
-	{
-		foreach (var listener in JavaHost.ListenersOf (holder, key))
-			JavaHost.Deliver (listener, method, signature, args);
-	}
 
 	sealed class ChannelListener : Java.Lang.Object, IChannelApiChannelListener {
 		public List<string> Opened { get; } = new ();
@@ -72,7 +56,7 @@ public class WearableTests {
 		var handle = NewJava (Wear + "ChannelApi");
 		var listener = new ChannelListener ();
 		Wrap<IChannelApi> (handle).AddListener (Client (), listener);
-		DeliverToListeners (handle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", NewJava (Wear + "Channel", ("Path", "/backup")));
+		JavaHost.DeliverToListeners (handle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", NewJava (Wear + "Channel", ("Path", "/backup")));
 		Assert.Equal (new [] { "/backup" }, listener.Opened);
 	}
 
@@ -84,7 +68,7 @@ public class WearableTests {
 		Assert.Equal (("watch-2", "/restore"), (channel.NodeId, channel.Path));
 		var callback = new Callback ();
 		client.RegisterChannelCallback (channel, callback);
-		DeliverToListeners (client.Handle, "ChannelCallback", "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", channel);
+		JavaHost.DeliverToListeners (client.Handle, "ChannelCallback", "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", channel);
 		Assert.Equal ("watch-2", callback.Opened);
 	}
 
@@ -113,7 +97,7 @@ public class WearableTests {
 		api.AddListener (Client (), listener);
 		api.PutDataItem (Client (), request);
 		var buffer = NewJava (Wear + "DataEventBuffer");
-		DeliverToListeners (handle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", buffer);
+		JavaHost.DeliverToListeners (handle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", buffer);
 		Assert.Contains ($", {request}) -> PendingResult#", JavaHost.Get (handle).Calls [1]);
 		Assert.Equal (buffer, listener.Changed!.Handle);
 	}
@@ -125,7 +109,7 @@ public class WearableTests {
 		var listener = new CapabilityListener ();
 		Wrap<ICapabilityApi> (handle).AddCapabilityListener (Client (), listener, "otp_sync");
 		var info = NewJava (Wear + "CapabilityInfo");
-		DeliverToListeners (handle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", info);
+		JavaHost.DeliverToListeners (handle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", info);
 		Assert.Equal (info, listener.Changed!.Handle);
 	}
 
@@ -138,7 +122,7 @@ public class WearableTests {
 		api.AddListener (Client (), listener);
 		api.SendMessage (Client (), Wrap<INode> (NewJava (Wear + "Node", ("Id", "watch-1"))).Id, "/refresh", new byte [] { 1, 2 });
 		Assert.Contains ("\"watch-1\", \"/refresh\", [1, 2])", JavaHost.Get (handle).Calls [1]);
-		DeliverToListeners (handle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V",
+		JavaHost.DeliverToListeners (handle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V",
 			NewJava (Wear + "MessageEvent", ("Path", "/refresh"), ("SourceNodeId", "phone-7"), ("Data", Encoding.UTF8.GetBytes ("done"))));
 		Assert.Equal (new [] { "phone-7/refresh:done" }, listener.Received);
 	}
@@ -152,7 +136,7 @@ public class WearableTests {
 		api.AddListener (Client (), kept);
 		api.AddListener (Client (), removed);
 		api.RemoveListener (Client (), removed);
-		DeliverToListeners (handle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V",
+		JavaHost.DeliverToListeners (handle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V",
 			NewJava (Wear + "MessageEvent", ("Path", "/p"), ("SourceNodeId", "n"), ("Data", new byte [0])));
 		Assert.Single (kept.Received);
 		Assert.Empty (removed.Received);

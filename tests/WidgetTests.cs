@@ -6,11 +6,9 @@ using Google.Android.Material.Chip;
 using Google.Android.Material.Internal;
 using Google.Android.Material.MaterialSwitch;
 using Xunit;
+using static JavaSide;
 
 public class WidgetTests {
-	static T New<T> (string className) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (JavaHost.NewObject (className), JniHandleOwnership.DoNotTransfer)!;
-
 	static Drawable Icon () => New<Drawable> ("android/graphics/drawable/VectorDrawable");
 
 	sealed class Click : Java.Lang.Object, Android.Views.View.IOnClickListener {
@@ -26,12 +24,6 @@ public class WidgetTests {
 	sealed class Flow : FlowLayout {
 		public Flow () : base (JavaHost.NewObject ("com/google/android/material/internal/FlowLayout"), JniHandleOwnership.DoNotTransfer) { }
 		public (int, int) Spacing { get => (ItemSpacing, LineSpacing); set => (ItemSpacing, LineSpacing) = value; }
-	}
-
-	static void Deliver (IntPtr holder, string key, string method, string signature, params object [] args)
-	{
-		foreach (var listener in JavaHost.ListenersOf (holder, key))
-			JavaHost.Deliver (listener, method, signature, args);
 	}
 
 	[Fact]
@@ -51,8 +43,8 @@ public class WidgetTests {
 		var change = new CheckedChange ();
 		chip.SetOnCloseIconClickListener (click);
 		((IMaterialCheckable) chip).SetInternalOnCheckedChangeListener (change);
-		Deliver (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
-		Deliver (chip.Handle, "InternalOnCheckedChangeListener", "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
+		JavaHost.DeliverToListeners (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
+		JavaHost.DeliverToListeners (chip.Handle, "InternalOnCheckedChangeListener", "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
 		Assert.Equal (new [] { chip.Handle }, click.Clicked);
 		Assert.Equal (new [] { (chip.Handle, true) }, change.Changes);
 	}
@@ -64,7 +56,7 @@ public class WidgetTests {
 		Click first = new (), second = new ();
 		chip.SetOnCloseIconClickListener (first);
 		chip.SetOnCloseIconClickListener (second);
-		Deliver (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
+		JavaHost.DeliverToListeners (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
 		Assert.Empty (first.Clicked);
 		Assert.Single (second.Clicked);
 	}

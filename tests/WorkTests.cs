@@ -5,11 +5,9 @@ using AndroidX.Lifecycle;
 using AndroidX.Work;
 using Google.Common.Util.Concurrent;
 using Xunit;
+using static JavaSide;
 
 public class WorkTests {
-	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject =>
-		Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer)!;
-
 	sealed class Runnable : Java.Lang.Object, Java.Lang.IRunnable {
 		public void Run () { }
 	}
