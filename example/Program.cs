@@ -301,7 +301,7 @@ static class Program {
 	{
 		var client = Wrap<GoogleApiClient> (NewJava ("com/google/android/gms/common/api/GoogleApiClient"));
 		var channel = NewJava (Wear + "Channel", ("NodeId", "watch-1"), ("Path", "/backup"));
-		var file = Wrap<Android.Net.Uri> (NewJava ("android/net/Uri", "file:///data/backup.authpro"));
+		var file = Wrap<Android.Net.Uri> (NewJava ("android/net/Uri", "file:///data/backup.bin"));
 
 		var channelApiHandle = NewJava (Wear + "ChannelApi");
 		var channelApi = Wrap<IChannelApi> (channelApiHandle);

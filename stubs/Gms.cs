@@ -1,6 +1,7 @@
 // Stand-in of the Android host: the Play Services classes that the bindings name, as plain peers
 // of stand-in Java objects, and the channel client's answers, which the Java library computes
-// from the call: a task that completes with the channel opened to the node and path given.
+// from the call: a task that completes with the channel opened to the node and path given, and
+// the Uri of a data request, built from the path it was created with.
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
@@ -55,6 +56,11 @@ namespace Android.Gms.Tasks {
 			};
 			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (Stream ("java/io/InputStream", args [0]));
 			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (Stream ("java/io/OutputStream", args [0]));
+			JavaHost.Methods ["com/google/android/gms/wearable/PutDataRequest.getUri"] = (o, args) => {
+				var uri = JavaHost.NewObject ("android/net/Uri");
+				JavaHost.Get (uri).Data = "wear://" + JavaHost.Get ((IntPtr) o.Values ["arg0"]!).Data;
+				return uri;
+			};
 		}
 
 		static IntPtr Stream (string className, object? channel)

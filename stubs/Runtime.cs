@@ -65,7 +65,7 @@ namespace Android.Runtime {
 		{
 			var caller = new System.Diagnostics.StackFrame (1).GetMethod ()?.DeclaringType;
 			Updated.Add (caller);
-			JavaHost.Log.Add ($"ResourceIdManager.UpdateIdValues() from {caller}");
+			JavaHost.Log.Add ($"ResourceIdManager.UpdateIdValues() from {caller?.Name}");
 		}
 	}
 

@@ -98,8 +98,10 @@ public class WearableTests {
 		api.PutDataItem (Client (), request);
 		var buffer = NewJava (Wear + "DataEventBuffer");
 		JavaHost.DeliverToListeners (handle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", buffer);
+		api.DeleteDataItems (Client (), request.Uri);
 		Assert.Contains ($", {request}) -> PendingResult#", JavaHost.Get (handle).Calls [1]);
 		Assert.Equal (buffer, listener.Changed!.Handle);
+		Assert.Contains ("(wear:///accounts)) -> PendingResult#", JavaHost.Get (handle).Calls [2]);
 	}
 
 	[Fact]
