@@ -45,7 +45,7 @@ namespace Android.Gms.Tasks {
 		}
 
 		[ModuleInitializer]
-		internal static void ChannelClient ()
+		internal static void PlayServicesAnswers ()
 		{
 			const string client = "com/google/android/gms/wearable/ChannelClient.";
 			JavaHost.Methods [client + "openChannel"] = (o, args) => {
@@ -54,19 +54,17 @@ namespace Android.Gms.Tasks {
 				JavaHost.Get (channel).Values ["Path"] = args [1];
 				return Completed (channel);
 			};
-			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (Stream ("java/io/InputStream", args [0]));
-			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (Stream ("java/io/OutputStream", args [0]));
-			JavaHost.Methods ["com/google/android/gms/wearable/PutDataRequest.getUri"] = (o, args) => {
-				var uri = JavaHost.NewObject ("android/net/Uri");
-				JavaHost.Get (uri).Data = "wear://" + JavaHost.Get ((IntPtr) o.Values ["arg0"]!).Data;
-				return uri;
-			};
+			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (Holding ("java/io/InputStream", JavaHost.Describe (args [0])));
+			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (Holding ("java/io/OutputStream", JavaHost.Describe (args [0])));
+			JavaHost.Methods ["com/google/android/gms/wearable/PutDataRequest.getUri"] = (o, args) =>
+				Holding ("android/net/Uri", "wear://" + JavaHost.Get ((IntPtr) o.Values ["arg0"]!).Data);
 		}
 
-		static IntPtr Stream (string className, object? channel)
+		// A new Java object of the class, holding the data given.
+		static IntPtr Holding (string className, object data)
 		{
 			var handle = JavaHost.NewObject (className);
-			JavaHost.Get (handle).Data = JavaHost.Describe (channel);
+			JavaHost.Get (handle).Data = data;
 			return handle;
 		}
 	}
