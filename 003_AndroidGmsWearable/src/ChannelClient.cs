@@ -615,6 +615,17 @@ namespace Android.Gms.Wearable {
 			}
 
 			/// <summary>
+			/// Releases the global class reference taken in the constructor.
+			/// </summary>
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			/// <summary>
 			/// Cached delegate for getNodeId, used when Java calls into a managed IChannel
 			/// implementation.
 			/// </summary>
