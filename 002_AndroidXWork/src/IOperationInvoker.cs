@@ -65,6 +65,14 @@ namespace AndroidX.Work {
 			JNIEnv.DeleteLocalRef (class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_getResult;
 #pragma warning disable 0169
 		static Delegate GetGetResultHandler ()

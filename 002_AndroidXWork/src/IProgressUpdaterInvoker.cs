@@ -57,6 +57,14 @@ namespace AndroidX.Work {
 			JNIEnv.DeleteLocalRef (class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_updateProgress_Landroid_content_Context_Ljava_util_UUID_Landroidx_work_Data_;
 #pragma warning disable 0169
 		/// <summary>

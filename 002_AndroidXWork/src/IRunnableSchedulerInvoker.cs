@@ -59,6 +59,14 @@ namespace AndroidX.Work {
 			JNIEnv.DeleteLocalRef (class_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_cancel_Ljava_lang_Runnable_;
 #pragma warning disable 0169
 		/// <summary>

@@ -60,6 +60,14 @@ namespace Android.Gms.Wearable
 			JNIEnv.DeleteLocalRef(local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate cb_onCapabilityChanged_Lcom_google_android_gms_wearable_CapabilityInfo_;
 
 		static Delegate GetOnCapabilityChanged_Lcom_google_android_gms_wearable_CapabilityInfo_Handler ()

@@ -74,6 +74,14 @@ namespace Android.Gms.Wearable {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Kept in a static field so the delegate handed to native code stays reachable for as long
 		/// as the type is loaded, and is normally built only once.

@@ -61,6 +61,14 @@ namespace Android.Gms.Wearable {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		static Delegate? cb_onMessageReceived_Lcom_google_android_gms_wearable_MessageEvent_;
 #pragma warning disable 0169
 		static Delegate GetOnMessageReceived_Lcom_google_android_gms_wearable_MessageEvent_Handler ()

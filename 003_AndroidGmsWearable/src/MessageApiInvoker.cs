@@ -81,6 +81,14 @@ namespace Android.Gms.Wearable
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Delegate given to the Java side for the two-argument addListener. It is built on first
 		/// request and reused after that.

@@ -279,6 +279,14 @@ public class HideBottomViewOnScrollBehavior : global::AndroidX.CoordinatorLayout
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Delegate cache for the Java-to-managed path of onStateChanged.
 		/// </summary>

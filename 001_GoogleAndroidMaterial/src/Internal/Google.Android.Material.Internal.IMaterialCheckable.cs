@@ -75,6 +75,14 @@ namespace Google.Android.Material.Internal
 			JNIEnv.DeleteLocalRef (c);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 
 		static Delegate? cb_onCheckedChanged_Ljava_lang_Object_Z;
 		static Delegate GetOnCheckedChanged_Ljava_lang_Object_ZHandler ()
@@ -157,6 +165,14 @@ namespace Google.Android.Material.Internal
 			IntPtr c  = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (c);
 			JNIEnv.DeleteLocalRef (c);
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
 		}
 
 

@@ -107,6 +107,14 @@ namespace Google.Android.Material.Navigation {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
 			/// <summary>
 			/// Static, so the delegate stays reachable for as long as Java may call the native
 			/// method it backs. The handler below builds it only on the first request.
@@ -277,6 +285,14 @@ namespace Google.Android.Material.Navigation {
 				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 				class_ref = JNIEnv.NewGlobalRef (local_ref);
 				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 			static Delegate cb_onNavigationItemSelected_Landroid_view_MenuItem_;
