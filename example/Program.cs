@@ -67,7 +67,7 @@ static class Program {
 
 	static Android.Content.Res.ColorStateList Colors (string colors) => Wrap<Android.Content.Res.ColorStateList> (NewJava ("android/content/res/ColorStateList", colors));
 
-	// 001: jobs 1 to 3.
+	// 001: chip, switch and flow layout.
 	static void Widgets ()
 	{
 		var chip = Wrap<Chip> (NewJava ("com/google/android/material/chip/Chip"));
@@ -81,7 +81,7 @@ static class Program {
 		JavaHost.Log.Add ($"chip: text {chip.ChipText}, icon {chip.ChipIcon}, close icon {chip.CloseIcon}, checkable {chip.Checkable}");
 		JavaHost.DeliverToListeners (chip.Handle, "OnCloseIconClickListener", "onClick", "(Landroid/view/View;)V", chip);
 		JavaHost.DeliverToListeners (chip.Handle, "InternalOnCheckedChangeListener", "onCheckedChanged", "(Ljava/lang/Object;Z)V", chip, true);
-		Print ("1 Chip");
+		Print ("Chip");
 
 		var toggle = Wrap<MaterialSwitch> (NewJava ("com/google/android/material/materialswitch/MaterialSwitch"));
 		toggle.ThumbIconDrawable = Icon ("ic_check");
@@ -91,16 +91,16 @@ static class Program {
 		toggle.TrackDecorationTintList = Colors ("#FF03DAC5");
 		toggle.TrackDecorationTintMode = Wrap<Android.Graphics.PorterDuff.Mode> (NewJava ("android/graphics/PorterDuff$Mode", "MULTIPLY"));
 		JavaHost.Log.Add ($"switch: thumb {toggle.ThumbIconDrawable} {toggle.ThumbIconTintList} {toggle.ThumbIconTintMode}, track {toggle.TrackDecorationDrawable} {toggle.TrackDecorationTintList} {toggle.TrackDecorationTintMode}");
-		Print ("2 MaterialSwitch");
+		Print ("MaterialSwitch");
 
 		var flow = new Flow (NewJava ("com/google/android/material/internal/FlowLayout"));
 		flow.Space (8, 12);
 		flow.SingleLine = true;
 		JavaHost.Log.Add ($"flow: {flow.Spacing}, single line {flow.SingleLine}");
-		Print ("3 FlowLayout");
+		Print ("FlowLayout");
 	}
 
-	// 001: job 4.
+	// 001: navigation bar, its items and presenter, and its events.
 	static void Navigation ()
 	{
 		const string material = "com/google/android/material/";
@@ -140,7 +140,7 @@ static class Program {
 			foreach (var listener in JavaHost.ListenersOf (handle, "OnItemSelectedListener"))
 				JavaHost.Log.Add ($"Java got {JavaHost.Deliver (listener, "onNavigationItemSelected", "(Landroid/view/MenuItem;)Z", item)}");
 		JavaHost.DeliverToListeners (handle, "OnItemReselectedListener", "onNavigationItemReselected", "(Landroid/view/MenuItem;)V", home);
-		Print ("4 NavigationBarView");
+		Print ("NavigationBarView");
 	}
 
 	// 001: the app's scroll-state listener, and a drawable subclass that reads its state.
@@ -160,7 +160,8 @@ static class Program {
 
 	static string Hex (int color) => $"#{color:X8}";
 
-	// 001: jobs 5 to 10.
+	// 001: scroll behaviour, shape drawable, dynamic colours, colours, animator duration scale
+	// and bottom bar.
 	static void Material ()
 	{
 		var context = Wrap<Android.Content.Context> (NewJava ("android/content/Context", ("Attribute/16843827", unchecked ((int) 0xFF6200EE)), ("Attribute/colorPrimary", unchecked ((int) 0xFF6200EE))));
@@ -175,7 +176,7 @@ static class Program {
 		behavior.RemoveOnScrollStateChangedListener (listener);
 		behavior.SlideUp (view, true);
 		JavaHost.Log.Add ($"scrolled down: {behavior.IsScrolledDown}, up: {behavior.IsScrolledUp}");
-		Print ("5 HideBottomViewOnScrollBehavior");
+		Print ("HideBottomViewOnScrollBehavior");
 
 		var drawable = MaterialShapeDrawable.CreateWithElevationOverlay (context, 4f)!;
 		var model = Wrap<ShapePathModel> (NewJava ("com/google/android/material/shape/ShapePathModel"));
@@ -190,13 +191,13 @@ static class Program {
 		JavaHost.Log.Add ($"model {drawable.ShapedViewModel}, fill {drawable.FillColor}, stroke {drawable.StrokeWidth} {drawable.StrokeColor}, elevation {drawable.Elevation}, overlay {drawable.IsElevationOverlayEnabled}, shadow mode {drawable.ShadowCompatibilityMode}");
 		var state = NewJava ("com/google/android/material/shape/MaterialShapeDrawable$MaterialShapeDrawableState", ("ChangingConfigurations", 0x200), ("StrokeWidth", 2f));
 		ShapeDrawable.State (state);
-		Print ("6 MaterialShapeDrawable");
+		Print ("MaterialShapeDrawable");
 
 		var builder = Wrap<DynamicColorsOptions.Builder> (NewJava ("com/google/android/material/color/DynamicColorsOptions$Builder"));
 		var precondition = Wrap<DynamicColors.IPrecondition> (NewJava ("com/google/android/material/color/DynamicColors$Precondition", "API 31 and up"));
 		var options = builder.SetThemeOverlay (0x7f1302a1)!.SetPrecondition (precondition)!.Build ()!;
 		JavaHost.Log.Add ($"options: theme overlay 0x{options.ThemeOverlay:x}, precondition {options.Precondition}");
-		Print ("7 DynamicColorsOptions");
+		Print ("DynamicColorsOptions");
 
 		int purple = unchecked ((int) 0xFF6200EE), white = -1;
 		JavaHost.Log.Add ($"getColor {Hex (MaterialColors.GetColor (context, 16843827, 0))}, missing -> default {Hex (MaterialColors.GetColor (context, 16843828, white))}");
@@ -205,7 +206,7 @@ static class Program {
 		JavaHost.Log.Add ($"is light: white {MaterialColors.IsColorLight (white)}, purple {MaterialColors.IsColorLight (purple)}");
 		JavaHost.Log.Add ($"harmonize red with purple {Hex (MaterialColors.Harmonize (unchecked ((int) 0xFFFF0000), purple))}, with primary {Hex (MaterialColors.HarmonizeWithPrimary (context, unchecked ((int) 0xFFFF0000)))}");
 		JavaHost.Log.Add ($"roles {MaterialColors.GetColorRoles (purple, false)}");
-		Print ("8 MaterialColors");
+		Print ("MaterialColors");
 
 		AnimatorDurationScaleProvider.SetDefaultSystemAnimatorDurationScale (0.5f);
 		var provider = Wrap<AnimatorDurationScaleProvider> (NewJava ("com/google/android/material/progressindicator/AnimatorDurationScaleProvider"));
@@ -213,18 +214,18 @@ static class Program {
 		JavaHost.Log.Add ($"scale from the default {provider.GetSystemAnimatorDurationScale (resolver)}");
 		JavaHost.Get (resolver.Handle).Values ["animator_duration_scale"] = 2f;
 		JavaHost.Log.Add ($"scale from the settings {provider.GetSystemAnimatorDurationScale (resolver)}");
-		Print ("9 AnimatorDurationScaleProvider");
+		Print ("AnimatorDurationScaleProvider");
 
 		var bar = Wrap<Google.Android.Material.Snackbar.BaseTransientBottomBar> (NewJava ("com/google/android/material/snackbar/Snackbar", "Code copied"));
 		JavaHost.Log.Add ($"{bar.GetType ().Name} {bar}");
-		Print ("10 BaseTransientBottomBar");
+		Print ("BaseTransientBottomBar");
 	}
 
 	sealed class Task : Java.Lang.Object, Java.Lang.IRunnable {
 		public void Run () { }
 	}
 
-	// 002: jobs 11 to 13.
+	// 002: operation, progress updater and runnable scheduler.
 	static void Work ()
 	{
 		var handle = NewJava ("androidx/work/Operation");
@@ -232,20 +233,20 @@ static class Program {
 		JavaHost.Get (handle).Values ["Result"] = NewJava ("com/google/common/util/concurrent/ListenableFuture", "done");
 		var operation = Wrap<AndroidX.Work.IOperation> (handle);
 		JavaHost.Log.Add ($"{operation.GetType ().Name}: State = {operation.State}, Result = {operation.Result}");
-		Print ("11 Operation");
+		Print ("Operation");
 
 		var updater = Wrap<AndroidX.Work.IProgressUpdater> (NewJava ("androidx/work/ProgressUpdater"));
 		var context = Wrap<Android.Content.Context> (NewJava ("android/content/Context"));
 		updater.UpdateProgress (context, Java.Util.UUID.FromString ("6f1c2f4e-0000-4000-8000-000000000001"), Wrap<AndroidX.Work.Data> (NewJava ("androidx/work/Data", "progress=25")));
 		updater.UpdateProgress (context, Java.Util.UUID.FromString ("6f1c2f4e-0000-4000-8000-000000000002"), Wrap<AndroidX.Work.Data> (NewJava ("androidx/work/Data", "progress=80")));
-		Print ("12 ProgressUpdater");
+		Print ("ProgressUpdater");
 
 		var scheduler = Wrap<AndroidX.Work.IRunnableScheduler> (NewJava ("androidx/work/RunnableScheduler"));
 		Task first = new (), second = new ();
 		scheduler.ScheduleWithDelay (1500, first);
 		scheduler.ScheduleWithDelay (3000, second);
 		scheduler.Cancel (first);
-		Print ("13 RunnableScheduler");
+		Print ("RunnableScheduler");
 	}
 
 	// 003: the app's listeners and the service that Android starts; each prints what reached .NET.
@@ -296,7 +297,7 @@ static class Program {
 
 	const string Wear = "com/google/android/gms/wearable/";
 
-	// 003: jobs 14 to 21.
+	// 003: channels, data, capabilities, messages, data requests and the listener service.
 	static void Wearable ()
 	{
 		var client = Wrap<GoogleApiClient> (NewJava ("com/google/android/gms/common/api/GoogleApiClient"));
@@ -311,7 +312,7 @@ static class Program {
 		JavaHost.DeliverToListeners (channelApiHandle, "Listener", "onChannelOpened", $"(L{Wear}Channel;)V", channel);
 		channelApi.RemoveListener (client, channelListener);
 		JavaHost.DeliverToListeners (channelApiHandle, "Listener", "onChannelClosed", $"(L{Wear}Channel;II)V", channel, 0, 0);
-		Print ("14 ChannelApi");
+		Print ("ChannelApi");
 
 		var channelClient = Wrap<ChannelClient> (NewJava (Wear + "ChannelClient"));
 		var opened = channelClient.OpenChannelAsync ("watch-2", "/restore").Result;
@@ -324,7 +325,7 @@ static class Program {
 		channelClient.ReceiveFileAsync (opened, file, false).Wait ();
 		channelClient.CloseAsync (opened).Wait ();
 		channelClient.UnregisterChannelCallback (opened, callback);
-		Print ("15 ChannelClient");
+		Print ("ChannelClient");
 
 		var wrapped = Wrap<IChannel> (channel);
 		JavaHost.Log.Add ($"channel: {wrapped.NodeId} {wrapped.Path}");
@@ -333,7 +334,7 @@ static class Program {
 		wrapped.SendFile (client, file);
 		wrapped.ReceiveFile (client, file, false);
 		wrapped.Close (client);
-		Print ("16 Channel");
+		Print ("Channel");
 
 		var dataApiHandle = NewJava (Wear + "DataApi");
 		var dataApi = Wrap<IDataApi> (dataApiHandle);
@@ -345,7 +346,7 @@ static class Program {
 		JavaHost.DeliverToListeners (dataApiHandle, "Listener", "onDataChanged", $"(L{Wear}DataEventBuffer;)V", NewJava (Wear + "DataEventBuffer", "1 changed: /accounts"));
 		dataApi.DeleteDataItems (client, request.Uri);
 		dataApi.RemoveListener (client, dataListener);
-		Print ("17 DataApi");
+		Print ("DataApi");
 
 		var capabilityApiHandle = NewJava (Wear + "CapabilityApi");
 		var capabilityApi = Wrap<ICapabilityApi> (capabilityApiHandle);
@@ -355,7 +356,7 @@ static class Program {
 		capabilityApi.GetAllCapabilities (client, 0);
 		JavaHost.DeliverToListeners (capabilityApiHandle, "CapabilityListener", "onCapabilityChanged", $"(L{Wear}CapabilityInfo;)V", NewJava (Wear + "CapabilityInfo", "otp_sync: watch-1"));
 		capabilityApi.RemoveCapabilityListener (client, capabilityListener, "otp_sync");
-		Print ("18 CapabilityApi");
+		Print ("CapabilityApi");
 
 		var messageApiHandle = NewJava (Wear + "MessageApi");
 		var messageApi = Wrap<IMessageApi> (messageApiHandle);
@@ -366,13 +367,13 @@ static class Program {
 		var message = NewJava (Wear + "MessageEvent", ("Path", "/refresh"), ("SourceNodeId", "phone-7"), ("RequestId", 42), ("Data", Encoding.UTF8.GetBytes ("done")));
 		JavaHost.DeliverToListeners (messageApiHandle, "Listener", "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
 		messageApi.RemoveListener (client, messageListener);
-		Print ("19 MessageApi");
+		Print ("MessageApi");
 
 		request.SetData (Encoding.UTF8.GetBytes ("{\"accounts\":3}"))
 			.PutAsset ("icons", Wrap<Asset> (NewJava (Wear + "Asset", "icons.zip")))
 			.SetUrgent ();
 		JavaHost.Log.Add ($"urgent={request.IsUrgent}, has icons={request.HasAsset ("icons")}, icons={request.GetAsset ("icons")}, assets={string.Join (",", request.Assets!.Keys)}, data={Encoding.UTF8.GetString (request.GetData ())}");
-		Print ("20 PutDataRequest");
+		Print ("PutDataRequest");
 
 		var service = new ListenerService (NewJava (Wear + "WearableListenerService"));
 		JavaHost.Deliver (service.Handle, "onMessageReceived", $"(L{Wear}MessageEvent;)V", message);
@@ -381,10 +382,10 @@ static class Program {
 		JavaHost.Deliver (service.Handle, "onChannelOpened", $"(L{Wear}ChannelClient$Channel;)V", opened);
 		JavaHost.Deliver (service.Handle, "onChannelClosed", $"(L{Wear}ChannelClient$Channel;II)V", opened, 1, 0);
 		JavaHost.Deliver (service.Handle, "onPeerConnected", $"(L{Wear}Node;)V", NewJava (Wear + "Node", ("Id", "watch-1"), ("DisplayName", "Kitchen watch"), ("Nearby", true)));
-		Print ("21 WearableListenerService");
+		Print ("WearableListenerService");
 	}
 
-	// 004: job 22.
+	// 004: resource ids and the static constructors that update them.
 	static void ResourceTable ()
 	{
 		JavaHost.Log.Add ($"Resource.Drawable.abc_btn_check_material = {AuthenticatorPro.WearOS.Resource.Drawable.abc_btn_check_material}");
@@ -392,6 +393,6 @@ static class Program {
 		JavaHost.Log.Add ($"Resource.Drawable.ws_switch_track_mtrl = {AuthenticatorPro.WearOS.Resource.Drawable.ws_switch_track_mtrl}");
 		RuntimeHelpers.RunClassConstructor (typeof (AuthenticatorPro.WearOS.Resource).TypeHandle);
 		RuntimeHelpers.RunClassConstructor (typeof (AuthenticatorPro.WearOS.Resource.Style).TypeHandle);
-		Print ("22 resource ids");
+		Print ("resource ids");
 	}
 }
