@@ -47,7 +47,7 @@ static class Program {
 		ResourceTable ();
 	}
 
-	// 001: the app's listeners on a chip.
+	// Material: the app's listeners on a chip.
 	sealed class CloseIconClick : Java.Lang.Object, Android.Views.View.IOnClickListener {
 		public void OnClick (Android.Views.View? v) => Reached ($"OnClick close icon of {v}");
 	}
@@ -67,7 +67,7 @@ static class Program {
 
 	static Android.Content.Res.ColorStateList Colors (string colors) => Wrap<Android.Content.Res.ColorStateList> (NewJava ("android/content/res/ColorStateList", colors));
 
-	// 001: chip, switch and flow layout.
+	// Material: chip, switch and flow layout.
 	static void Widgets ()
 	{
 		var chip = Wrap<Chip> (NewJava ("com/google/android/material/chip/Chip"));
@@ -100,7 +100,7 @@ static class Program {
 		Print ("FlowLayout");
 	}
 
-	// 001: navigation bar, its items and presenter, and its events.
+	// Material: navigation bar, its items and presenter, and its events.
 	static void Navigation ()
 	{
 		const string material = "com/google/android/material/";
@@ -143,7 +143,7 @@ static class Program {
 		Print ("NavigationBarView");
 	}
 
-	// 001: the app's scroll-state listener, and a drawable subclass that reads its state.
+	// Material: the app's scroll-state listener, and a drawable subclass that reads its state.
 	sealed class ScrollStateListener : Java.Lang.Object, HideBottomViewOnScrollBehavior.IOnScrollStateChangedListener {
 		public void OnStateChanged (Android.Views.View? child, int newState) => Reached ($"OnStateChanged {child} {newState}");
 	}
@@ -160,7 +160,7 @@ static class Program {
 
 	static string Hex (int color) => $"#{color:X8}";
 
-	// 001: scroll behaviour, shape drawable, dynamic colours, colours, animator duration scale
+	// Material: scroll behaviour, shape drawable, dynamic colours, colours, animator duration scale
 	// and bottom bar.
 	static void Material ()
 	{
@@ -225,7 +225,7 @@ static class Program {
 		public void Run () { }
 	}
 
-	// 002: operation, progress updater and runnable scheduler.
+	// Work: operation, progress updater and runnable scheduler.
 	static void Work ()
 	{
 		var handle = NewJava ("androidx/work/Operation");
@@ -249,7 +249,8 @@ static class Program {
 		Print ("RunnableScheduler");
 	}
 
-	// 003: the app's listeners and the service that Android starts; each prints what reached .NET.
+	// Wearable: the app's listeners and the service that Android starts; each prints what reached
+	// .NET.
 	static void Reached (string what) => JavaHost.Log.Add (".NET " + what);
 
 	sealed class ChannelListener : Java.Lang.Object, IChannelApiChannelListener {
@@ -297,7 +298,7 @@ static class Program {
 
 	const string Wear = "com/google/android/gms/wearable/";
 
-	// 003: channels, data, capabilities, messages, data requests and the listener service.
+	// Wearable: channels, data, capabilities, messages, data requests and the listener service.
 	static void Wearable ()
 	{
 		var client = Wrap<GoogleApiClient> (NewJava ("com/google/android/gms/common/api/GoogleApiClient"));
@@ -385,7 +386,7 @@ static class Program {
 		Print ("WearableListenerService");
 	}
 
-	// 004: resource ids and the static constructors that update them.
+	// The resource table: resource ids and the static constructors that update them.
 	static void ResourceTable ()
 	{
 		JavaHost.Log.Add ($"Resource.Drawable.abc_btn_check_material = {AuthenticatorPro.WearOS.Resource.Drawable.abc_btn_check_material}");
