@@ -1,30 +1,30 @@
-/*
- * Lets the runtime wrap a Java bottom-bar object from a raw JNI handle: the constructor passes the
- * handle and its ownership to the base class, and the two overrides report this class's own JNI
- * member table and managed type.
- */
+// Binding of the abstract class BaseTransientBottomBar; BaseTransientBottomBarInvoker wraps a Java
+// object of it.
 using System;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 
-namespace Google.Android.Material.Snackbar
-{
+namespace Google.Android.Material.Snackbar {
 	[global::Android.Runtime.Register ("com/google/android/material/snackbar/BaseTransientBottomBar", DoNotGenerateAcw=true)]
-	internal class BaseTransientBottomBarInvoker : global::Google.Android.Material.Snackbar.BaseTransientBottomBar {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/material/snackbar/BaseTransientBottomBar", typeof (BaseTransientBottomBarInvoker));
+	public abstract class BaseTransientBottomBar : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/material/snackbar/BaseTransientBottomBar", typeof (BaseTransientBottomBar));
 
-		public BaseTransientBottomBarInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{}
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-		public override JniPeerMembers JniPeerMembers {
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 
-		protected override Type ThresholdType {
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 
+		protected BaseTransientBottomBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }
