@@ -27,12 +27,7 @@ static class Program {
 	}
 
 	// A Java object made on the Java side, as Android would hand it over.
-	static IntPtr NewJava (string className, object? data = null)
-	{
-		var handle = JavaHost.NewObject (className);
-		JavaHost.Get (handle).Data = data;
-		return handle;
-	}
+	static IntPtr NewJava (string className, object? data = null) => JavaHost.NewObjectHolding (className, data);
 
 	static T Wrap<T> (IntPtr handle) where T : class, IJavaObject =>
 		Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.DoNotTransfer)!;

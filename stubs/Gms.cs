@@ -54,18 +54,10 @@ namespace Android.Gms.Tasks {
 				JavaHost.Get (channel).Values ["Path"] = args [1];
 				return Completed (channel);
 			};
-			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (Holding ("java/io/InputStream", JavaHost.Describe (args [0])));
-			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (Holding ("java/io/OutputStream", JavaHost.Describe (args [0])));
+			JavaHost.Methods [client + "getInputStream"] = (o, args) => Completed (JavaHost.NewObjectHolding ("java/io/InputStream", JavaHost.Describe (args [0])));
+			JavaHost.Methods [client + "getOutputStream"] = (o, args) => Completed (JavaHost.NewObjectHolding ("java/io/OutputStream", JavaHost.Describe (args [0])));
 			JavaHost.Methods ["com/google/android/gms/wearable/PutDataRequest.getUri"] = (o, args) =>
-				Holding ("android/net/Uri", "wear://" + JavaHost.Get ((IntPtr) o.Values ["arg0"]!).Data);
-		}
-
-		// A new Java object of the class, holding the data given.
-		static IntPtr Holding (string className, object data)
-		{
-			var handle = JavaHost.NewObject (className);
-			JavaHost.Get (handle).Data = data;
-			return handle;
+				JavaHost.NewObjectHolding ("android/net/Uri", "wear://" + JavaHost.Get ((IntPtr) o.Values ["arg0"]!).Data);
 		}
 	}
 }

@@ -41,6 +41,14 @@ namespace Android.Runtime {
 			return o.Handle;
 		}
 
+		/// <summary>A new Java object of the class, holding the data given.</summary>
+		public static IntPtr NewObjectHolding (string className, object? data)
+		{
+			var handle = NewObject (className);
+			Get (handle).Data = data;
+			return handle;
+		}
+
 		public static JavaInstance Get (IntPtr handle) =>
 			objects.TryGetValue (handle, out var o) ? o : throw new ArgumentException ($"No Java object has handle 0x{handle:x}.");
 

@@ -165,9 +165,7 @@ namespace Java.Util {
 
 		public static UUID FromString (string name)
 		{
-			var handle = JavaHost.NewObject ("java/util/UUID");
-			JavaHost.Get (handle).Data = Guid.Parse (name);
-			return new UUID (handle, JniHandleOwnership.TransferLocalRef);
+			return new UUID (JavaHost.NewObjectHolding ("java/util/UUID", Guid.Parse (name)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		public override string ToString () => JavaHost.Get (Handle).Data?.ToString () ?? base.ToString ();

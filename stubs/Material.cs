@@ -64,7 +64,7 @@ namespace Android.Runtime {
 			};
 			JavaHost.Methods [drawable + ".setStroke"] = (o, a) => {
 				o.Values ["StrokeWidth"] = a [0];
-				o.Values ["StrokeColor"] = a [1] is int color ? ColorStateList (color) : a [1];
+				o.Values ["StrokeColor"] = a [1] is int color ? JavaHost.NewObjectHolding ("android/content/res/ColorStateList", $"#{color:X8}") : a [1];
 				return null;
 			};
 			// The state makes a new drawable that holds its values.
@@ -74,13 +74,6 @@ namespace Android.Runtime {
 					JavaHost.Get (made).Values [key] = value;
 				return made;
 			};
-		}
-
-		static IntPtr ColorStateList (int color)
-		{
-			var handle = JavaHost.NewObject ("android/content/res/ColorStateList");
-			JavaHost.Get (handle).Data = $"#{color:X8}";
-			return handle;
 		}
 
 		static object? Slide (JavaInstance o, IntPtr view, bool up)

@@ -107,9 +107,7 @@ namespace Android.Runtime {
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			var handle = JavaHost.NewObject ("[" + array.GetType ().GetElementType ()!.Name);
-			JavaHost.Get (handle).Data = array.Clone ();
-			return handle;
+			return JavaHost.NewObjectHolding ("[" + array.GetType ().GetElementType ()!.Name, array.Clone ());
 		}
 
 		public static Array? GetArray (IntPtr handle, JniHandleOwnership transfer, Type elementType) =>
